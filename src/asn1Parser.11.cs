@@ -1,0 +1,974 @@
+using Antlr.Runtime;
+using Antlr.Runtime.Tree;
+
+public partial class asn1Parser : Parser
+{
+    // $ANTLR start "unionSet"
+    // unionSet : ( intersectionSet ( UnionMark intersectionSet )* -> ^( UNION_SET ( intersectionSet )+ ) | a= ALL EXCEPT constraintExpression -> ^( UNION_SET_ALL_EXCEPT[$a] constraintExpression ) );
+    public asn1Parser.unionSet_return unionSet()
+    {
+        asn1Parser.unionSet_return retval = new asn1Parser.unionSet_return();
+        retval.start = input.LT(1);
+        
+        object root_0 = null;
+        
+        IToken a = null;
+        IToken UnionMark31 = null;
+        IToken EXCEPT33 = null;
+        asn1Parser.intersectionSet_return intersectionSet30 = default(asn1Parser.intersectionSet_return);
+
+        asn1Parser.intersectionSet_return intersectionSet32 = default(asn1Parser.intersectionSet_return);
+
+        asn1Parser.constraintExpression_return constraintExpression34 = default(asn1Parser.constraintExpression_return);
+        
+        
+        object a_tree=null;
+        object UnionMark31_tree=null;
+        object EXCEPT33_tree=null;
+        RewriteRuleTokenStream stream_UnionMark = new RewriteRuleTokenStream(adaptor,"token UnionMark");
+        RewriteRuleTokenStream stream_EXCEPT = new RewriteRuleTokenStream(adaptor,"token EXCEPT");
+        RewriteRuleTokenStream stream_ALL = new RewriteRuleTokenStream(adaptor,"token ALL");
+        RewriteRuleSubtreeStream stream_constraintExpression = new RewriteRuleSubtreeStream(adaptor,"rule constraintExpression");
+        RewriteRuleSubtreeStream stream_intersectionSet = new RewriteRuleSubtreeStream(adaptor,"rule intersectionSet");
+        try 
+    	{
+            int alt16 = 2;
+            int LA16_0 = input.LA(1);
+            
+            // The first alternative is chosen from the set of tokens that can begin an
+            // intersectionSet. Only ALL selects the second alternative, so a token that can start
+            // a constraint must be added to this set, or the token is rejected here.
+            if ( (LA16_0 == L_BRACKET || (LA16_0 >= L_PAREN && LA16_0 <= INT) || LA16_0 == FROM || (LA16_0 >= SIZE && LA16_0 <= BIT) || (LA16_0 >= BOOLEAN && LA16_0 <= ENUMERATED) || (LA16_0 >= INTEGER && LA16_0 <= SET) || (LA16_0 >= OCTET && LA16_0 <= FloatingPointLiteral) || LA16_0 == MIN || (LA16_0 >= INCLUDES && LA16_0 <= WITH) || (LA16_0 >= PATTERN && LA16_0 <= OBJECT) || LA16_0 == RELATIVE_OID || LA16_0 == 163) )
+            {
+                alt16 = 1;
+            }
+            else if ( (LA16_0 == ALL) )
+            {
+                alt16 = 2;
+            }
+            else 
+            {
+                // No alternative can start with this token, so the rule throws. The catch below
+                // reports the error and recovers, and retval is returned without a built tree.
+                NoViableAltException nvae_d16s0 =
+                    new NoViableAltException("498:1: unionSet : ( intersectionSet ( UnionMark intersectionSet )* -> ^( UNION_SET ( intersectionSet )+ ) | a= ALL EXCEPT constraintExpression -> ^( UNION_SET_ALL_EXCEPT[$a] constraintExpression ) );", FROM, 0, input);
+            
+                throw nvae_d16s0;
+            }
+            switch (alt16) 
+            {
+                case 1 :
+                    {
+                    	// PushFollow records which tokens may follow this call, for error recovery
+                    	// inside the nested rule. The decrement after the call pops that entry
+                    	// again, so each push must be matched by one pop.
+                    	PushFollow(FOLLOW_intersectionSet_in_unionSet3289);
+                    	intersectionSet30 = intersectionSet();
+                    	followingStackPointer_--;
+                    	
+                    	stream_intersectionSet.Add(intersectionSet30.Tree);
+                    	// The loop goes on while the next token is UnionMark. Each pass consumes
+                    	// the mark and exactly one intersectionSet, so a trailing UnionMark with
+                    	// no operand makes the nested rule report an error.
+                    	do 
+                    	{
+                    	    int alt14 = 2;
+                    	    int LA14_0 = input.LA(1);
+                    	    
+                    	    if ( (LA14_0 == UnionMark) )
+                    	    {
+                    	        alt14 = 1;
+                    	    }
+                    	    
+                    	    if (alt14 != 1)
+                    	    {
+                    	        break;
+                    	    }
+                    	    
+                    	    UnionMark31=(IToken)input.LT(1);
+                    	    Match(input,UnionMark,FOLLOW_UnionMark_in_unionSet3292); 
+                    	    stream_UnionMark.Add(UnionMark31);
+                    	    
+                    	    PushFollow(FOLLOW_intersectionSet_in_unionSet3294);
+                    	    intersectionSet32 = intersectionSet();
+                    	    followingStackPointer_--;
+                    	    
+                    	    stream_intersectionSet.Add(intersectionSet32.Tree);
+                    	} while (true);
+                    
+                    
+                    	// AST REWRITE
+                    	retval.tree = root_0;
+                    	// This stream wraps the tree before the rewrite and is not read in this
+                    	// rewrite. root_0 is rebuilt from a nil node just below.
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+                    	
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	{
+                    	    {
+                    	    object root_1 = (object)adaptor.GetNilNode();
+                    	    // Every operand separated by UnionMark becomes a direct child of one
+                    	    // UNION_SET node, so "a | b | c" gives a flat node with three
+                    	    // children, not nested pairs.
+                    	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(UNION_SET, "UNION_SET"), root_1);
+                    	    
+                    	    // The loop above always adds at least one intersectionSet, so an empty
+                    	    // stream can only occur if the rule body changes. The rewrite then
+                    	    // fails with RewriteEarlyExitException instead of building an empty
+                    	    // UNION_SET.
+                    	    if ( !(stream_intersectionSet.HasNext()) ) {
+                    	        throw new RewriteEarlyExitException();
+                    	    }
+                    	    while ( stream_intersectionSet.HasNext() )
+                    	    {
+                    	        adaptor.AddChild(root_1, stream_intersectionSet.Next());
+                    	    
+                    	    }
+                    	    // Reset lets the stream be read again if it were used a second time in
+                    	    // the same rewrite. Here it is read only once.
+                    	    stream_intersectionSet.Reset();
+                    	    
+                    	    adaptor.AddChild(root_0, root_1);
+                    	    }
+                    	
+                    	}
+                    }
+                    break;
+                case 2 :
+                    {
+                    	a=(IToken)input.LT(1);
+                    	Match(input,ALL,FOLLOW_ALL_in_unionSet3315); 
+                    	stream_ALL.Add(a);
+                    	
+                    	EXCEPT33=(IToken)input.LT(1);
+                    	Match(input,EXCEPT,FOLLOW_EXCEPT_in_unionSet3317); 
+                    	stream_EXCEPT.Add(EXCEPT33);
+                    	
+                    	PushFollow(FOLLOW_constraintExpression_in_unionSet3319);
+                    	constraintExpression34 = constraintExpression();
+                    	followingStackPointer_--;
+                    	
+                    	stream_constraintExpression.Add(constraintExpression34.Tree);
+                    	
+                    	// AST REWRITE
+                    	retval.tree = root_0;
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+                    	
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	{
+                    	    {
+                    	    object root_1 = (object)adaptor.GetNilNode();
+                    	    // The node is created from the ALL token itself, so
+                    	    // UNION_SET_ALL_EXCEPT keeps that token's text and position for error
+                    	    // reporting. The EXCEPT token is matched but left out of the tree.
+                    	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(UNION_SET_ALL_EXCEPT, a), root_1);
+                    	    
+                    	    adaptor.AddChild(root_1, stream_constraintExpression.Next());
+                    	    
+                    	    adaptor.AddChild(root_0, root_1);
+                    	    }
+                    	
+                    	}
+                    }
+                    break;
+            
+            }
+            // LT(-1) is the last token consumed. Together with start it marks the input covered by
+            // the tree that SetTokenBoundaries records.
+            retval.stop = input.LT(-1);
+            
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   // ReportError comes before Recover so that the message refers to the token where the
+    	   // error was found, before recovery skips ahead in the input.
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+    
+    
+    // $ANTLR start "intersectionSet"
+    // intersectionSet : intersectionItem ( IntersectionMark intersectionItem )* -> ^( INTERSECTION_SET ( intersectionItem )+ ) ;
+    public asn1Parser.intersectionSet_return intersectionSet() {  
+        asn1Parser.intersectionSet_return retval = new asn1Parser.intersectionSet_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken IntersectionMark36 = null;
+        asn1Parser.intersectionItem_return intersectionItem35 = default(asn1Parser.intersectionItem_return);
+
+        asn1Parser.intersectionItem_return intersectionItem37 = default(asn1Parser.intersectionItem_return);
+        
+        
+        object IntersectionMark36_tree=null;
+        RewriteRuleTokenStream stream_IntersectionMark = new RewriteRuleTokenStream(adaptor,"token IntersectionMark");
+        RewriteRuleSubtreeStream stream_intersectionItem = new RewriteRuleSubtreeStream(adaptor,"rule intersectionItem");
+        try 
+    	{
+            {
+            	PushFollow(FOLLOW_intersectionItem_in_intersectionSet3348);
+            	intersectionItem35 = intersectionItem();
+            	followingStackPointer_--;
+            	
+            	stream_intersectionItem.Add(intersectionItem35.Tree);
+            	// The loop stops at the first token that is not IntersectionMark. Every item is
+            	// gathered into one flat INTERSECTION_SET, so "a ^ b ^ c" gives three children.
+            	do 
+            	{
+            	    int alt17 = 2;
+            	    int LA17_0 = input.LA(1);
+            	    
+            	    if ( (LA17_0 == IntersectionMark) )
+            	    {
+            	        alt17 = 1;
+            	    }
+            	    
+            	    if (alt17 != 1)
+            	    {
+            	        break;
+            	    }
+            	    
+            	    IntersectionMark36=(IToken)input.LT(1);
+            	    Match(input,IntersectionMark,FOLLOW_IntersectionMark_in_intersectionSet3351); 
+            	    stream_IntersectionMark.Add(IntersectionMark36);
+            	    
+            	    PushFollow(FOLLOW_intersectionItem_in_intersectionSet3353);
+            	    intersectionItem37 = intersectionItem();
+            	    followingStackPointer_--;
+            	    
+            	    stream_intersectionItem.Add(intersectionItem37.Tree);
+            	} while (true);
+            
+            
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(INTERSECTION_SET, "INTERSECTION_SET"), root_1);
+            	    
+            	    // This guard is reached only if no item was collected. The first call above
+            	    // always adds one, so under the present rule body the guard cannot trigger.
+            	    if ( !(stream_intersectionItem.HasNext()) ) {
+            	        throw new RewriteEarlyExitException();
+            	    }
+            	    while ( stream_intersectionItem.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_intersectionItem.Next());
+            	    
+            	    }
+            	    stream_intersectionItem.Reset();
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "intersectionItem"
+    // intersectionItem : ex1= constraintExpression ( EXCEPT ex2= constraintExpression )? -> ^( INTERSECTION_ELEMENT $ex1 ( $ex2)? ) ;
+    public asn1Parser.intersectionItem_return intersectionItem() {   
+        asn1Parser.intersectionItem_return retval = new asn1Parser.intersectionItem_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken EXCEPT38 = null;
+        asn1Parser.constraintExpression_return ex1 = default(asn1Parser.constraintExpression_return);
+
+        asn1Parser.constraintExpression_return ex2 = default(asn1Parser.constraintExpression_return);
+        
+        
+        object EXCEPT38_tree=null;
+        RewriteRuleTokenStream stream_EXCEPT = new RewriteRuleTokenStream(adaptor,"token EXCEPT");
+        RewriteRuleSubtreeStream stream_constraintExpression = new RewriteRuleSubtreeStream(adaptor,"rule constraintExpression");
+        try 
+    	{
+            {
+            	PushFollow(FOLLOW_constraintExpression_in_intersectionItem3382);
+            	ex1 = constraintExpression();
+            	followingStackPointer_--;
+            	
+            	stream_constraintExpression.Add(ex1.Tree);
+            	int alt18 = 2;
+            	int LA18_0 = input.LA(1);
+            	
+            	// Only one EXCEPT is taken per item. "a EXCEPT b EXCEPT c" stops after b and
+            	// leaves the second EXCEPT for the caller, which does not accept it and raises an
+            	// error there.
+            	if ( (LA18_0 == EXCEPT) )
+            	{
+            	    alt18 = 1;
+            	}
+            	switch (alt18) 
+            	{
+            	    case 1 :
+            	        {
+            	        	EXCEPT38=(IToken)input.LT(1);
+            	        	Match(input,EXCEPT,FOLLOW_EXCEPT_in_intersectionItem3385); 
+            	        	stream_EXCEPT.Add(EXCEPT38);
+            	        	
+            	        	PushFollow(FOLLOW_constraintExpression_in_intersectionItem3389);
+            	        	ex2 = constraintExpression();
+            	        	followingStackPointer_--;
+            	        	
+            	        	stream_constraintExpression.Add(ex2.Tree);
+            	        
+            	        }
+            	        break;
+            	
+            	}
+
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	// ex2 stays at its default when there is no EXCEPT. The null check turns that into
+            	// an empty stream, so the INTERSECTION_ELEMENT gets a single child.
+            	RewriteRuleSubtreeStream stream_ex2 = new RewriteRuleSubtreeStream(adaptor, "token ex2", ex2!=null ? ex2.Tree : null);
+            	RewriteRuleSubtreeStream stream_ex1 = new RewriteRuleSubtreeStream(adaptor, "token ex1", ex1!=null ? ex1.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(INTERSECTION_ELEMENT, "INTERSECTION_ELEMENT"), root_1);
+            	    
+            	    // The first child is always the included expression and the optional second
+            	    // child is the excluded one. Code that reads the tree depends on this position
+            	    // to tell them apart.
+            	    adaptor.AddChild(root_1, stream_ex1.Next());
+            	    if ( stream_ex2.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_ex2.Next());
+            	    
+            	    }
+            	    stream_ex2.Reset();
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "constraintExpression"
+    // constraintExpression : ( valueRangeExpression | subtypeExpression | sizeExpression | permittedAlphabetExpression | innerTypeExpression | patternExpression | L_PAREN unionSet R_PAREN -> unionSet );
+    public asn1Parser.constraintExpression_return constraintExpression() {  
+        asn1Parser.constraintExpression_return retval = new asn1Parser.constraintExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken L_PAREN43 = null;
+        IToken R_PAREN45 = null;
+        asn1Parser.valueRangeExpression_return valueRangeExpression39 = default(asn1Parser.valueRangeExpression_return);
+
+        asn1Parser.subtypeExpression_return subtypeExpression40 = default(asn1Parser.subtypeExpression_return);
+
+        asn1Parser.sizeExpression_return sizeExpression41 = default(asn1Parser.sizeExpression_return);
+
+        asn1Parser.permittedAlphabetExpression_return permittedAlphabetExpression42 = default(asn1Parser.permittedAlphabetExpression_return);
+
+        asn1Parser.innerTypeExpression_return innerTypeExpression44 = default(asn1Parser.innerTypeExpression_return);
+
+        asn1Parser.patternExpression_return patternExpression46 = default(asn1Parser.patternExpression_return);
+
+        asn1Parser.unionSet_return unionSet47 = default(asn1Parser.unionSet_return);
+        
+        
+        object L_PAREN43_tree=null;
+        object R_PAREN45_tree=null;
+        RewriteRuleTokenStream stream_R_PAREN = new RewriteRuleTokenStream(adaptor,"token R_PAREN");
+        RewriteRuleTokenStream stream_L_PAREN = new RewriteRuleTokenStream(adaptor,"token L_PAREN");
+        RewriteRuleSubtreeStream stream_unionSet = new RewriteRuleSubtreeStream(adaptor,"rule unionSet");
+        try 
+    	{
+            int alt19 = 7;
+            // The alternative is chosen from the first token alone, except for token 151. The
+            // numeric cases list token types by value, so they must be renumbered when the token
+            // vocabulary changes.
+            switch ( input.LA(1) ) 
+            {
+            // Token types 128 to 132 always start a value-range expression, in the same way as the
+            // literal tokens accepted by lowerEndValue.
+            case 128:
+            case 129:
+            case 130:
+            case 131:
+            case 132:
+                {
+                alt19 = 1;
+                }
+                break;
+            case 74:
+            case 77:
+            case 98:
+            case 133:
+            case 134:
+            case 135:
+            case 143:
+                {
+                alt19 = 1;
+                }
+                break;
+            case 151:
+                {
+                // Token 151 can start either a value-range or a subtype expression, so this is the
+                // only branch of the choice that needs more than one token of lookahead.
+                int LA19_3 = input.LA(2);
+
+                // After token 151, a second token of 78, 91, UnionMark through DOUBLE_DOT, 168 or
+                // 169 means the 151 token starts a value that is a range end or a whole
+                // constraint, so the value-range branch is taken without looking further.
+                if ( (LA19_3 == 78 || LA19_3 == 91 || (LA19_3 >= UnionMark && LA19_3 <= DOUBLE_DOT) || (LA19_3 >= 168 && LA19_3 <= 169)) )
+                {
+                    alt19 = 1;
+                }
+                else if ( (LA19_3 == 165) )
+                {
+                    // When token 165 follows token 151, two tokens are not enough to decide, so a
+                    // third token is read: DOUBLE_DOT makes it a range, and a type keyword or
+                    // identifier makes it a subtype expression.
+                    int LA19_4 = input.LA(3);
+
+                    if ( (LA19_4 == DOUBLE_DOT) )
+                    {
+                        alt19 = 1;
+                    }
+                    else if ( ((LA19_4 >= NULL && LA19_4 <= BIT) || (LA19_4 >= BOOLEAN && LA19_4 <= ENUMERATED) || (LA19_4 >= INTEGER && LA19_4 <= SET) || (LA19_4 >= OCTET && LA19_4 <= UID) || (LA19_4 >= LID && LA19_4 <= OBJECT) || LA19_4 == RELATIVE_OID || LA19_4 == 163) )
+                    {
+                        alt19 = 2;
+                    }
+                    else 
+                    {
+                        NoViableAltException nvae_d19s4 =
+                            new NoViableAltException("514:1: constraintExpression : ( valueRangeExpression | subtypeExpression | sizeExpression | permittedAlphabetExpression | innerTypeExpression | patternExpression | L_PAREN unionSet R_PAREN -> unionSet );", PRIVATE, BIT_STRING_TYPE, input);
+
+                        throw nvae_d19s4;
+                    }
+                }
+                else 
+                {
+                    NoViableAltException nvae_d19s3 =
+                        new NoViableAltException("514:1: constraintExpression : ( valueRangeExpression | subtypeExpression | sizeExpression | permittedAlphabetExpression | innerTypeExpression | patternExpression | L_PAREN unionSet R_PAREN -> unionSet );", PRIVATE, 3, input);
+
+                    throw nvae_d19s3;
+                }
+                }
+                break;
+            // Type keywords and identifiers, with no value syntax before them, start a subtype
+            // expression.
+            case 99:
+            case 101:
+            case 102:
+            case 104:
+            case 105:
+            case 106:
+            case 107:
+            case 108:
+            case 113:
+            case 114:
+            case 115:
+            case 116:
+            case 117:
+            case 118:
+            case 119:
+            case 120:
+            case 121:
+            case 122:
+            case 123:
+            case 124:
+            case 125:
+            case 126:
+            case 127:
+            case 145:
+            case 152:
+            case 154:
+            case 163:
+                {
+                alt19 = 2;
+                }
+                break;
+            case 97:
+                {
+                alt19 = 3;
+                }
+                break;
+            case 93:
+                {
+                alt19 = 4;
+                }
+                break;
+            case 146:
+                {
+                alt19 = 5;
+                }
+                break;
+            case 150:
+                {
+                alt19 = 6;
+                }
+                break;
+            // A parenthesized union is a nested constraint. After the rewrite only the inner
+            // unionSet tree is kept, so the parentheses leave no node behind.
+            case 76:
+                {
+                alt19 = 7;
+                }
+                break;
+            default:
+                NoViableAltException nvae_d19s0 =
+                    new NoViableAltException("514:1: constraintExpression : ( valueRangeExpression | subtypeExpression | sizeExpression | permittedAlphabetExpression | innerTypeExpression | patternExpression | L_PAREN unionSet R_PAREN -> unionSet );", PRIVATE, 0, input);
+
+                throw nvae_d19s0;
+            }
+
+            switch (alt19) 
+            {
+                case 1 :
+                    {
+                    	// Each alternative without a rewrite adds the child rule's tree under a
+                    	// nil root. RulePostProcessing then takes the nil root away, so the child
+                    	// tree becomes this rule's tree.
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_valueRangeExpression_in_constraintExpression3422);
+                    	valueRangeExpression39 = valueRangeExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, valueRangeExpression39.Tree);
+                    
+                    }
+                    break;
+                case 2 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_subtypeExpression_in_constraintExpression3438);
+                    	subtypeExpression40 = subtypeExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, subtypeExpression40.Tree);
+                    
+                    }
+                    break;
+                case 3 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_sizeExpression_in_constraintExpression3450);
+                    	sizeExpression41 = sizeExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, sizeExpression41.Tree);
+                    
+                    }
+                    break;
+                case 4 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_permittedAlphabetExpression_in_constraintExpression3476);
+                    	permittedAlphabetExpression42 = permittedAlphabetExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, permittedAlphabetExpression42.Tree);
+                    
+                    }
+                    break;
+                case 5 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_innerTypeExpression_in_constraintExpression3481);
+                    	innerTypeExpression44 = innerTypeExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, innerTypeExpression44.Tree);
+                    
+                    }
+                    break;
+                case 6 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_patternExpression_in_constraintExpression3486);
+                    	patternExpression46 = patternExpression();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, patternExpression46.Tree);
+                    
+                    }
+                    break;
+                case 7 :
+                    {
+                    	L_PAREN43=(IToken)input.LT(1);
+                    	Match(input,L_PAREN,FOLLOW_L_PAREN_in_constraintExpression3491); 
+                    	stream_L_PAREN.Add(L_PAREN43);
+                    	
+                    	PushFollow(FOLLOW_unionSet_in_constraintExpression3493);
+                    	unionSet47 = unionSet();
+                    	followingStackPointer_--;
+                    	
+                    	stream_unionSet.Add(unionSet47.Tree);
+                    	R_PAREN45=(IToken)input.LT(1);
+                    	Match(input,R_PAREN,FOLLOW_R_PAREN_in_constraintExpression3495); 
+                    	stream_R_PAREN.Add(R_PAREN45);
+                    	
+                    	
+                    	// AST REWRITE
+                    	retval.tree = root_0;
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+                    	
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	{
+                    	    // The nested UNION_SET goes directly into this rule's result with no
+                    	    // wrapper node, so "(a | b)" and the same set without parentheses give
+                    	    // the same subtree.
+                    	    adaptor.AddChild(root_0, stream_unionSet.Next());
+                    	
+                    	}
+                    }
+                    break;
+            
+            }
+            retval.stop = input.LT(-1);
+            
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "valueRangeExpression"
+    public asn1Parser.valueRangeExpression_return valueRangeExpression() {    
+        asn1Parser.valueRangeExpression_return retval = new asn1Parser.valueRangeExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken minIncl = null;
+        IToken maxIncl = null;
+        IToken DOUBLE_DOT48 = null;
+        asn1Parser.lowerEndValue_return minVal = default(asn1Parser.lowerEndValue_return);
+
+        asn1Parser.upperEndValue_return maxVal = default(asn1Parser.upperEndValue_return);
+        
+        
+        object minIncl_tree=null;
+        object maxIncl_tree=null;
+        object DOUBLE_DOT48_tree=null;
+        RewriteRuleTokenStream stream_DOUBLE_DOT = new RewriteRuleTokenStream(adaptor,"token DOUBLE_DOT");
+        RewriteRuleTokenStream stream_165 = new RewriteRuleTokenStream(adaptor,"token 165");
+        RewriteRuleSubtreeStream stream_lowerEndValue = new RewriteRuleSubtreeStream(adaptor,"rule lowerEndValue");
+        RewriteRuleSubtreeStream stream_upperEndValue = new RewriteRuleSubtreeStream(adaptor,"rule upperEndValue");
+        try 
+    	{
+            {
+            	PushFollow(FOLLOW_lowerEndValue_in_valueRangeExpression3514);
+            	minVal = lowerEndValue();
+            	followingStackPointer_--;
+            	
+            	stream_lowerEndValue.Add(minVal.Tree);
+            	int alt23 = 2;
+            	int LA23_0 = input.LA(1);
+            	
+            	// The upper part of a range is optional: it is parsed only when the next token is
+            	// DOUBLE_DOT or 165. Otherwise the tree holds just the lower value, so a single
+            	// value is a range with no MAX_VAL_PRESENT child.
+            	if ( (LA23_0 == DOUBLE_DOT || LA23_0 == 165) )
+            	{
+            	    alt23 = 1;
+            	}
+            	switch (alt23) 
+            	{
+            	    case 1 :
+            	        {
+            	        	// Token 165 before DOUBLE_DOT marks the lower bound as written with
+            	        	// the inclusion marker. It is stored in minIncl, and minIncl stays
+            	        	// null when the marker is absent.
+            	        	int alt21 = 2;
+            	        	int LA21_0 = input.LA(1);
+            	        	
+            	        	if ( (LA21_0 == 165) )
+            	        	{
+            	        	    alt21 = 1;
+            	        	}
+            	        	switch (alt21) 
+            	        	{
+            	        	    case 1 :
+            	        	        {
+            	        	        	minIncl=(IToken)input.LT(1);
+            	        	        	Match(input,165,FOLLOW_165_in_valueRangeExpression3521); 
+            	        	        	stream_165.Add(minIncl);
+            	        	        	
+            	        	        
+            	        	        }
+            	        	        break;
+            	        	
+            	        	}
+
+            	        	
+            	        	DOUBLE_DOT48=(IToken)input.LT(1);
+            	        	Match(input,DOUBLE_DOT,FOLLOW_DOUBLE_DOT_in_valueRangeExpression3525); 
+            	        	stream_DOUBLE_DOT.Add(DOUBLE_DOT48);
+            	        	
+            	        	// Token 165 after DOUBLE_DOT does the same for the upper bound. Both
+            	        	// markers go into the same stream_165, so later stages tell them apart
+            	        	// only through minIncl and maxIncl.
+            	        	int alt22 = 2;
+            	        	int LA22_0 = input.LA(1);
+            	        	
+            	        	if ( (LA22_0 == 165) )
+            	        	{
+            	        	    alt22 = 1;
+            	        	}
+            	        	switch (alt22) 
+            	        	{
+            	        	    case 1 :
+            	        	        {
+            	        	        	maxIncl=(IToken)input.LT(1);
+            	        	        	Match(input,165,FOLLOW_165_in_valueRangeExpression3530); 
+            	        	        	stream_165.Add(maxIncl);
+            	        	        	
+            	        	        
+            	        	        }
+            	        	        break;
+            	        	
+            	        	}
+
+            	        	
+            	        	PushFollow(FOLLOW_upperEndValue_in_valueRangeExpression3536);
+            	        	maxVal = upperEndValue();
+            	        	followingStackPointer_--;
+            	        	
+            	        	stream_upperEndValue.Add(maxVal.Tree);
+            	        
+            	        }
+            	        break;
+            	
+            	}
+
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	// These streams are built from the captured tokens, not from stream_165. That
+            	// keeps the lower marker under MIN_VAL_INCLUDED and the upper marker under
+            	// MAX_VAL_INCLUDED, even if only one of them was present.
+            	RewriteRuleTokenStream stream_minIncl = new RewriteRuleTokenStream(adaptor, "token minIncl", minIncl);
+            	RewriteRuleTokenStream stream_maxIncl = new RewriteRuleTokenStream(adaptor, "token maxIncl", maxIncl);
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	// maxVal stays null when no range part was parsed. The null check gives an empty
+            	// stream, so HasNext below is false and no MAX_VAL_PRESENT node is added.
+            	RewriteRuleSubtreeStream stream_maxVal = new RewriteRuleSubtreeStream(adaptor, "token maxVal", maxVal!=null ? maxVal.Tree : null);
+            	RewriteRuleSubtreeStream stream_minVal = new RewriteRuleSubtreeStream(adaptor, "token minVal", minVal!=null ? minVal.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_RANGE_EXPR, "VALUE_RANGE_EXPR"), root_1);
+            	    
+            	    // Child order is fixed: the lower value first, then the optional
+            	    // MAX_VAL_PRESENT, MIN_VAL_INCLUDED and MAX_VAL_INCLUDED nodes in that order.
+            	    // Code that reads the tree by child position depends on this order.
+            	    adaptor.AddChild(root_1, stream_minVal.Next());
+            	    if ( stream_maxVal.HasNext() )
+            	    {
+            	        {
+            	        object root_2 = (object)adaptor.GetNilNode();
+            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MAX_VAL_PRESENT, "MAX_VAL_PRESENT"), root_2);
+            	        
+            	        adaptor.AddChild(root_2, stream_maxVal.Next());
+            	        
+            	        adaptor.AddChild(root_1, root_2);
+            	        }
+            	    
+            	    }
+            	    stream_maxVal.Reset();
+            	    if ( stream_minIncl.HasNext() )
+            	    {
+            	        {
+            	        object root_2 = (object)adaptor.GetNilNode();
+            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MIN_VAL_INCLUDED, "MIN_VAL_INCLUDED"), root_2);
+            	        
+            	        adaptor.AddChild(root_2, stream_minIncl.Next());
+            	        
+            	        adaptor.AddChild(root_1, root_2);
+            	        }
+            	    
+            	    }
+            	    stream_minIncl.Reset();
+            	    if ( stream_maxIncl.HasNext() )
+            	    {
+            	        {
+            	        object root_2 = (object)adaptor.GetNilNode();
+            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MAX_VAL_INCLUDED, "MAX_VAL_INCLUDED"), root_2);
+            	        
+            	        adaptor.AddChild(root_2, stream_maxIncl.Next());
+            	        
+            	        adaptor.AddChild(root_1, root_2);
+            	        }
+            	    
+            	    }
+            	    stream_maxIncl.Reset();
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "lowerEndValue"
+    // lowerEndValue : ( value | MIN );
+    public asn1Parser.lowerEndValue_return lowerEndValue() {   
+        asn1Parser.lowerEndValue_return retval = new asn1Parser.lowerEndValue_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken MIN50 = null;
+        asn1Parser.value_return value49 = default(asn1Parser.value_return);
+        
+        
+        object MIN50_tree=null;
+        try 
+    	{
+            int alt24 = 2;
+            int LA24_0 = input.LA(1);
+            
+            // A literal, an identifier (LID) or tokens 74, 77 or 98 start a value. MIN stands
+            // alone as an open lower bound and is kept as its own token node.
+            if ( (LA24_0 == LID || (LA24_0 >= BitStringLiteral && LA24_0 <= FloatingPointLiteral) || LA24_0 == 74 || LA24_0 == 77 || LA24_0 == 98) )
+            {
+                alt24 = 1;
+            }
+            else if ( (LA24_0 == MIN) )
+            {
+                alt24 = 2;
+            }
+            else 
+            {
+                NoViableAltException nvae_d24s0 =
+                    new NoViableAltException("532:1: lowerEndValue : ( value | MIN );", STRING, 0, input);
+            
+                throw nvae_d24s0;
+            }
+            switch (alt24) 
+            {
+                case 1 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_value_in_lowerEndValue3588);
+                    	value49 = value();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, value49.Tree);
+                    
+                    }
+                    break;
+                case 2 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	MIN50=(IToken)input.LT(1);
+                    	Match(input,MIN,FOLLOW_MIN_in_lowerEndValue3593); 
+                    	// MIN keeps its own token in the tree, not a synthetic node, so later
+                    	// stages tell an open lower bound from a value by the token type.
+                    	MIN50_tree = (object)adaptor.Create(MIN50);
+                    	adaptor.AddChild(root_0, MIN50_tree);
+                    
+                    }
+                    break;
+            
+            }
+            retval.stop = input.LT(-1);
+            
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+}
