@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using DictionaryEntry = System.Collections.DictionaryEntry;
-using Stack = Antlr.Runtime.Collections.StackList;
 
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;

@@ -3,7 +3,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable		= System.Collections.Hashtable;
 
 using Antlr.Runtime;
-using Stack			= Antlr.Runtime.Collections.StackList;
 
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;

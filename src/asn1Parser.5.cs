@@ -95,13 +95,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "selectionType"
 
-    public class selectionType_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "sizeShortConstraint"
@@ -172,13 +165,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "sizeShortConstraint"
 
-    public class sizeShortConstraint_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "nULL"
@@ -226,13 +212,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "nULL"
 
-    public class nULL_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "bitStringType"
@@ -411,13 +390,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "bitStringType"
 
-    public class bitStringType_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "bitStringItem"
@@ -560,13 +532,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "bitStringItem"
 
-    public class bitStringItem_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "booleanType"
@@ -613,13 +578,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "booleanType"
 
-    public class booleanType_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "enumeratedType"
@@ -832,13 +790,6 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "enumeratedType"
 
-    public class enumeratedType_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 
     // $ANTLR start "enumeratedTypeItems"
@@ -958,12 +909,5 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "enumeratedTypeItems"
 
-    public class enumeratedTypeItems_return : ParserRuleReturnScope {
-        public object tree;
-        public override object Tree
-        {
-        	get { return tree; }
-        }
-    };
 
 }

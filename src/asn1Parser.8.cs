@@ -26,12 +26,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
         object v_tree=null;
         object OF37_tree=null;
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_SEQUENCE = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token SEQUENCE");
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_OF = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token OF");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_sizeShortConstraint = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule sizeShortConstraint");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_constraint = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule constraint");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_type = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule type");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_identifier = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule identifier");
+        RewriteRuleTokenStream stream_SEQUENCE = new RewriteRuleTokenStream(adaptor,"token SEQUENCE");
+        RewriteRuleTokenStream stream_OF = new RewriteRuleTokenStream(adaptor,"token OF");
+        RewriteRuleSubtreeStream stream_sizeShortConstraint = new RewriteRuleSubtreeStream(adaptor,"rule sizeShortConstraint");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        RewriteRuleSubtreeStream stream_type = new RewriteRuleSubtreeStream(adaptor,"rule type");
+        RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
         try 
     	{
     	    // asn1.g:151:9: ( SEQUENCE (s= sizeShortConstraint | c= constraint )? OF (t+= identifier )? t+= type -> ^( SEQUENCE_OF_TYPE $v ( sizeShortConstraint )? ( constraint )? ( identifier )? type ) )
@@ -146,7 +146,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
     	    	// This stream is built by the generated code for the rewrite but is never read.
-    	    	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	// The rewrite starts from a fresh nil root. The trees gathered in the streams
     	    	// above become its children, and the flat token sequence that was matched is
@@ -241,12 +241,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
         object v_tree=null;
         object OF41_tree=null;
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_SET = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token SET");
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_OF = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token OF");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_sizeShortConstraint = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule sizeShortConstraint");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_constraint = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule constraint");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_type = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule type");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_identifier = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule identifier");
+        RewriteRuleTokenStream stream_SET = new RewriteRuleTokenStream(adaptor,"token SET");
+        RewriteRuleTokenStream stream_OF = new RewriteRuleTokenStream(adaptor,"token OF");
+        RewriteRuleSubtreeStream stream_sizeShortConstraint = new RewriteRuleSubtreeStream(adaptor,"rule sizeShortConstraint");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        RewriteRuleSubtreeStream stream_type = new RewriteRuleSubtreeStream(adaptor,"rule type");
+        RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
         try 
     	{
     	    // asn1.g:157:9: ( SET (s= sizeShortConstraint | c= constraint )? OF (t+= identifier )? t+= type -> ^( SET_OF_TYPE $v ( sizeShortConstraint )? ( constraint )? ( identifier )? type ) )
@@ -352,7 +352,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	// The matched tokens are replaced by a single SET_OF_TYPE subtree. The OF token is
     	    	// dropped.
@@ -456,8 +456,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         object UTF8String55_tree=null;
         object GeneralizedTime56_tree=null;
         object UTCTime57_tree=null;
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_OCTET = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token OCTET");
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_STRING = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token STRING");
+        RewriteRuleTokenStream stream_OCTET = new RewriteRuleTokenStream(adaptor,"token OCTET");
+        RewriteRuleTokenStream stream_STRING = new RewriteRuleTokenStream(adaptor,"token STRING");
         try 
     	{
     	    // asn1.g:391:9: ( OCTET STRING -> OCTECT_STING | NumericString | PrintableString | VisibleString | IA5String | TeletexString | VideotexString | GraphicString | GeneralString | UniversalString | BMPString | UTF8String | GeneralizedTime | UTCTime )
@@ -571,7 +571,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            	// rule list labels:  
     	            	// wildcard labels: 
     	            	retval.tree = root_0;
-    	            	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	            	root_0 = (object)adaptor.GetNilNode();
     	            	// 392:17: -> OCTECT_STING
@@ -794,8 +794,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         object str1_tree=null;
         object str2_tree=null;
         object DOT58_tree=null;
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_UID = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token UID");
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_DOT = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token DOT");
+        RewriteRuleTokenStream stream_UID = new RewriteRuleTokenStream(adaptor,"token UID");
+        RewriteRuleTokenStream stream_DOT = new RewriteRuleTokenStream(adaptor,"token DOT");
         try 
     	{
     	    // asn1.g:412:9: (str1= UID ( DOT str2= UID )? -> ^( REFERENCED_TYPE $str1 ( $str2)? ) )
@@ -846,9 +846,9 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	retval.tree = root_0;
     	    	// The token streams are seeded from the labelled tokens. If no DOT was seen, str2
     	    	// is null and its stream reports no elements, so only one child is added.
-    	    	Antlr.Runtime.Tree.RewriteRuleTokenStream stream_str2 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token str2", str2);
-    	    	Antlr.Runtime.Tree.RewriteRuleTokenStream stream_str1 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token str1", str1);
-    	    	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleTokenStream stream_str2 = new RewriteRuleTokenStream(adaptor, "token str2", str2);
+    	    	RewriteRuleTokenStream stream_str1 = new RewriteRuleTokenStream(adaptor, "token str1", str1);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = (object)adaptor.GetNilNode();
     	    	// 413:9: -> ^( REFERENCED_TYPE $str1 ( $str2)? )
@@ -912,9 +912,9 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         object char_literal63_tree=null;
         // Token type 168 is the colon literal from the grammar. It has no symbolic name, so it is
         // referred to by number here and in the Match call below.
-        Antlr.Runtime.Tree.RewriteRuleTokenStream stream_168 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor,"token 168");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_value = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule value");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_identifier = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule identifier");
+        RewriteRuleTokenStream stream_168 = new RewriteRuleTokenStream(adaptor,"token 168");
+        RewriteRuleSubtreeStream stream_value = new RewriteRuleSubtreeStream(adaptor,"rule value");
+        RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
         try 
     	{
     	    // asn1.g:537:9: ( identifier ':' value -> ^( CHOICE_VALUE identifier value ) )
@@ -944,7 +944,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = (object)adaptor.GetNilNode();
     	    	// 538:9: -> ^( CHOICE_VALUE identifier value )
@@ -997,8 +997,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         asn1Parser.value_return value66 = default(asn1Parser.value_return);
 
 
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_value = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule value");
-        Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_identifier = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule identifier");
+        RewriteRuleSubtreeStream stream_value = new RewriteRuleSubtreeStream(adaptor,"rule value");
+        RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
         try 
     	{
     	    // asn1.g:587:9: ( identifier value -> ^( NAMED_VALUE identifier value ) )
@@ -1024,7 +1024,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = (object)adaptor.GetNilNode();
     	    	// 588:9: -> ^( NAMED_VALUE identifier value )

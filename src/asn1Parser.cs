@@ -7,7 +7,6 @@
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -16,6 +15,195 @@ using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 public partial class asn1Parser : Parser
 {
+    public static readonly string[] tokenNames = new string[]
+    {
+        "<invalid>", "<EOR>", "<DOWN>", "<UP>",
+        "MODULE_DEF", "TYPE_ASSIG", "VAL_ASSIG", "ASN1_FILE", "EXPORTS_ALL", "T_TAG",
+        "IMPORTS_FROM_MODULE", "TYPE_DEF", "SELECTION_TYPE", "SIMPLIFIED_SIZE_CONSTRAINT", "BIT_STRING_TYPE", "NUMBER_LST_ITEM",
+        "ENUMERATED_TYPE", "ENUMERATED_LST_ITEM", "INTEGER_TYPE", "CHOICE_TYPE", "CHOICE_EXT_BODY", "CHOICE_ITEM",
+        "CHOICE_EXT_ITEM", "SEQUENCE_TYPE", "SET_TYPE", "SEQUENCE_BODY", "SEQUENCE_EXT_BODY", "SEQUENCE_EXT_GROUP",
+        "SEQUENCE_ITEM", "DEFAULT_VALUE", "COMPONENTS_OF", "SEQUENCE_OF_TYPE", "SET_OF_TYPE", "OCTECT_STING",
+        "OBJECT_TYPE", "REFERENCED_TYPE", "CHOICE_VALUE", "NAMED_VALUE", "VALUE_REFERENCE", "EMPTY_LIST",
+        "NUMERIC_VALUE2", "OBJECT_ID_VALUE", "NAMED_VALUE_LIST", "VALUE_LIST", "OBJ_LST_ITEM1", "OBJ_LST_ITEM2",
+        "DEFINED_VALUE", "CONSTRAINT", "EXCEPTION_SPEC", "EXCEPTION_SPEC_CONST_INT", "EXCEPTION_SPEC_VAL_REF", "EXCEPTION_SPEC_TYPE_VALUE",
+        "UNION_SET", "UNION_SET_ALL_EXCEPT", "INTERSECTION_SET", "INTERSECTION_ELEMENT", "VALUE_RANGE_EXPR", "MAX_VAL_PRESENT",
+        "MIN_VAL_INCLUDED", "MAX_VAL_INCLUDED", "SUBTYPE_EXPR", "SIZE_EXPR", "PERMITTED_ALPHABET_EXPR", "WITH_COMPONENT_CONSTR",
+        "WITH_COMPONENTS_CONSTR", "NAME_CONSTRAINT_EXPR", "PATTERN_EXPR", "67", "68", "69",
+        "70", "71", "72", "73", "L_BRACKET", "R_BRACKET",
+        "L_PAREN", "INT", "R_PAREN", "DEFINITIONS", "EXPLICIT", "TAGS",
+        "IMPLICIT", "AUTOMATIC", "EXTENSIBILITY", "IMPLIED", "ASSIG_OP", "BEGIN",
+        "END", "EXPORTS", "ALL", "COMMA", "IMPORTS", "FROM",
+        "UNIVERSAL", "APPLICATION", "PRIVATE", "SIZE", "NULL", "BIT",
+        "STRING", "BOOLEAN", "ENUMERATED", "EXT_MARK", "INTEGER", "REAL",
+        "CHOICE", "SEQUENCE", "SET", "OPTIONAL", "DEFAULT", "COMPONENTS",
+        "OF", "OCTET", "NumericString", "PrintableString", "VisibleString", "IA5String",
+        "TeletexString", "VideotexString", "GraphicString", "GeneralString", "UniversalString", "BMPString",
+        "UTF8String", "GeneralizedTime", "UTCTime", "UID", "BitStringLiteral", "OctectStringLiteral",
+        "TRUE", "FALSE", "StringLiteral", "PLUS_INFINITY", "MINUS_INFINITY", "FloatingPointLiteral",
+        "MANTISSA", "BASE", "EXPONENT", "UnionMark", "EXCEPT", "IntersectionMark",
+        "DOUBLE_DOT", "MIN", "MAX", "INCLUDES", "WITH", "COMPONENT",
+        "PRESENT", "ABSENT", "PATTERN", "LID", "OBJECT", "IDENTIFIER",
+        "RELATIVE_OID", "DOT", "WS", "COMMENT", "158", "159",
+        "160", "161", "';'", "'['", "']'", "'<'",
+        "'[['", "']]'", "':'", "'!'"
+    };
+
+    public const int MODULE_DEF = 4;
+    public const int TYPE_ASSIG = 5;
+    public const int VAL_ASSIG = 6;
+    public const int ASN1_FILE = 7;
+    public const int EXPORTS_ALL = 8;
+    public const int T_TAG = 9;
+    public const int IMPORTS_FROM_MODULE = 10;
+    public const int TYPE_DEF = 11;
+    public const int SELECTION_TYPE = 12;
+    public const int SIMPLIFIED_SIZE_CONSTRAINT = 13;
+    public const int BIT_STRING_TYPE = 14;
+    public const int NUMBER_LST_ITEM = 15;
+    public const int ENUMERATED_TYPE = 16;
+    public const int ENUMERATED_LST_ITEM = 17;
+    public const int INTEGER_TYPE = 18;
+    public const int CHOICE_TYPE = 19;
+    public const int CHOICE_EXT_BODY = 20;
+    public const int CHOICE_ITEM = 21;
+    public const int CHOICE_EXT_ITEM = 22;
+    public const int SEQUENCE_TYPE = 23;
+    public const int SET_TYPE = 24;
+    public const int SEQUENCE_BODY = 25;
+    public const int SEQUENCE_EXT_BODY = 26;
+    public const int SEQUENCE_EXT_GROUP = 27;
+    public const int SEQUENCE_ITEM = 28;
+    public const int DEFAULT_VALUE = 29;
+    public const int COMPONENTS_OF = 30;
+    public const int SEQUENCE_OF_TYPE = 31;
+    public const int SET_OF_TYPE = 32;
+    public const int OCTECT_STING = 33;
+    public const int OBJECT_TYPE = 34;
+    public const int REFERENCED_TYPE = 35;
+    public const int CHOICE_VALUE = 36;
+    public const int NAMED_VALUE = 37;
+    public const int VALUE_REFERENCE = 38;
+    public const int EMPTY_LIST = 39;
+    public const int NUMERIC_VALUE2 = 40;
+    public const int OBJECT_ID_VALUE = 41;
+    public const int NAMED_VALUE_LIST = 42;
+    public const int VALUE_LIST = 43;
+    public const int OBJ_LST_ITEM1 = 44;
+    public const int OBJ_LST_ITEM2 = 45;
+    public const int DEFINED_VALUE = 46;
+    public const int CONSTRAINT = 47;
+    public const int EXCEPTION_SPEC = 48;
+    public const int EXCEPTION_SPEC_CONST_INT = 49;
+    public const int EXCEPTION_SPEC_VAL_REF = 50;
+    public const int EXCEPTION_SPEC_TYPE_VALUE = 51;
+    public const int UNION_SET = 52;
+    public const int UNION_SET_ALL_EXCEPT = 53;
+    public const int INTERSECTION_SET = 54;
+    public const int INTERSECTION_ELEMENT = 55;
+    public const int VALUE_RANGE_EXPR = 56;
+    public const int MAX_VAL_PRESENT = 57;
+    public const int MIN_VAL_INCLUDED = 58;
+    public const int MAX_VAL_INCLUDED = 59;
+    public const int SUBTYPE_EXPR = 60;
+    public const int SIZE_EXPR = 61;
+    public const int PERMITTED_ALPHABET_EXPR = 62;
+    public const int WITH_COMPONENT_CONSTR = 63;
+    public const int WITH_COMPONENTS_CONSTR = 64;
+    public const int NAME_CONSTRAINT_EXPR = 65;
+    public const int PATTERN_EXPR = 66;
+    public const int L_BRACKET = 74;
+    public const int R_BRACKET = 75;
+    public const int L_PAREN = 76;
+    public const int INT = 77;
+    public const int R_PAREN = 78;
+    public const int DEFINITIONS = 79;
+    public const int EXPLICIT = 80;
+    public const int TAGS = 81;
+    public const int IMPLICIT = 82;
+    public const int AUTOMATIC = 83;
+    public const int EXTENSIBILITY = 84;
+    public const int IMPLIED = 85;
+    public const int ASSIG_OP = 86;
+    public const int BEGIN = 87;
+    public const int END = 88;
+    public const int EXPORTS = 89;
+    public const int ALL = 90;
+    public const int COMMA = 91;
+    public const int IMPORTS = 92;
+    public const int FROM = 93;
+    public const int UNIVERSAL = 94;
+    public const int APPLICATION = 95;
+    public const int PRIVATE = 96;
+    public const int SIZE = 97;
+    public const int NULL = 98;
+    public const int BIT = 99;
+    public const int STRING = 100;
+    public const int BOOLEAN = 101;
+    public const int ENUMERATED = 102;
+    public const int EXT_MARK = 103;
+    public const int INTEGER = 104;
+    public const int REAL = 105;
+    public const int CHOICE = 106;
+    public const int SEQUENCE = 107;
+    public const int SET = 108;
+    public const int OPTIONAL = 109;
+    public const int DEFAULT = 110;
+    public const int COMPONENTS = 111;
+    public const int OF = 112;
+    public const int OCTET = 113;
+    public const int NumericString = 114;
+    public const int PrintableString = 115;
+    public const int VisibleString = 116;
+    public const int IA5String = 117;
+    public const int TeletexString = 118;
+    public const int VideotexString = 119;
+    public const int GraphicString = 120;
+    public const int GeneralString = 121;
+    public const int UniversalString = 122;
+    public const int BMPString = 123;
+    public const int UTF8String = 124;
+    public const int GeneralizedTime = 125;
+    public const int UTCTime = 126;
+    public const int UID = 127;
+    public const int BitStringLiteral = 128;
+    public const int OctectStringLiteral = 129;
+    public const int TRUE = 130;
+    public const int FALSE = 131;
+    public const int StringLiteral = 132;
+    public const int PLUS_INFINITY = 133;
+    public const int MINUS_INFINITY = 134;
+    public const int FloatingPointLiteral = 135;
+    public const int MANTISSA = 136;
+    public const int BASE = 137;
+    public const int EXPONENT = 138;
+    public const int UnionMark = 139;
+    public const int EXCEPT = 140;
+    public const int IntersectionMark = 141;
+    public const int DOUBLE_DOT = 142;
+    public const int MIN = 143;
+    public const int MAX = 144;
+    public const int INCLUDES = 145;
+    public const int WITH = 146;
+    public const int COMPONENT = 147;
+    public const int PRESENT = 148;
+    public const int ABSENT = 149;
+    public const int PATTERN = 150;
+    public const int LID = 151;
+    public const int OBJECT = 152;
+    public const int IDENTIFIER = 153;
+    public const int RELATIVE_OID = 154;
+    public const int DOT = 155;
+    public const int WS = 156;
+    public const int COMMENT = 157;
+    public const int T__162 = 162;
+    public const int T__163 = 163;
+    public const int T__164 = 164;
+    public const int T__165 = 165;
+    public const int T__166 = 166;
+    public const int T__167 = 167;
+    public const int T__168 = 168;
+    public const int T__169 = 169;
+
     public override string[] TokenNames {
     	get { return asn1Parser.tokenNames; }
     }
@@ -64,15 +252,6 @@ public partial class asn1Parser : Parser
 
     #region Rules
 
-    public partial class moduleDefinitions_return : ParserRuleReturnScope
-    {
-        internal object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = value; }
-        }
-    };
 
 
     // $ANTLR start "moduleDefinitions"
@@ -172,15 +351,6 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
-    public partial class definitiveIdentifier_return : ParserRuleReturnScope
-    {
-        internal object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = value; }
-        }
-    };
 
 
     // $ANTLR start "definitiveIdentifier"
@@ -262,15 +432,6 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
-    public partial class definitiveObjIdComponent_return : ParserRuleReturnScope
-    {
-        internal object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = value; }
-        }
-    };
 
 
     // $ANTLR start "definitiveObjIdComponent"
@@ -387,15 +548,6 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
-    public partial class moduleDefinition_return : ParserRuleReturnScope
-    {
-        internal object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = value; }
-        }
-    };
 
 
     // $ANTLR start "moduleDefinition"
