@@ -1203,4 +1203,36 @@ public partial class asn1Parser : Parser
         return retval;
     }
     // $ANTLR end "type"
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_typeTag_in_type921 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000005800000UL});
+    public static readonly BitSet FOLLOW_nULL_in_type927 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_bitStringType_in_type954 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type956 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_booleanType_in_type982 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type984 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_enumeratedType_in_type1010 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1012 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_integerType_in_type1038 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1040 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_realType_in_type1069 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1071 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_stringType_in_type1098 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1100 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_referencedType_in_type1127 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1129 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_sequenceOfType_in_type1155 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_choiceType_in_type1180 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1182 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_sequenceType_in_type1212 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1214 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_setType_in_type1243 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1245 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_setOfType_in_type1274 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_objectIdentifier_in_type1303 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1305 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_relativeOID_in_type1333 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_type1335 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_selectionType_in_type1364 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -869,4 +869,43 @@ public partial class asn1Parser : Parser {
         return retval;
     }
 
+    #region Follow sets
+    public static readonly BitSet FOLLOW_BitStringLiteral_in_value2684 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_OctectStringLiteral_in_value2690 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_TRUE_in_value2695 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_FALSE_in_value2700 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_StringLiteral_in_value2705 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_NULL_in_value2710 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_PLUS_INFINITY_in_value2715 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_MINUS_INFINITY_in_value2722 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_valuereference_in_value2729 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INT_in_value2754 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_FloatingPointLiteral_in_value2760 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_value2768 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_value2770 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_value2794 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000100UL});
+    public static readonly BitSet FOLLOW_MANTISSA_in_value2796 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_INT_in_value2800 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_value2802 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000200UL});
+    public static readonly BitSet FOLLOW_BASE_in_value2804 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_INT_in_value2808 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_value2810 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_EXPONENT_in_value2812 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_INT_in_value2816 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_value2818 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_value2842 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_objectIdentifierComponent_in_value2844 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000002800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_value2847 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_choiceValue_in_value2865 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_value2872 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_namedValue_in_value2874 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_value2877 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_namedValue_in_value2879 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_value2883 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_value2903 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_value2905 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_value2908 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_value2910 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_value2914 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

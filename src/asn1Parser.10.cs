@@ -896,4 +896,34 @@ public partial class asn1Parser : Parser
         return retval;
     }
     // $ANTLR end "exceptionSpec"
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_identifier_in_objectIdentifierComponent2947 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_objectIdentifierComponent2951 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_INT_in_objectIdentifierComponent2954 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_definedValue_in_objectIdentifierComponent2958 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_objectIdentifierComponent2961 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INT_in_objectIdentifierComponent2986 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_modulereference_in_objectIdentifierComponent3009 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_DOT_in_objectIdentifierComponent3011 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_objectIdentifierComponent3013 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_valuereference_in_definedValue3036 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_modulereference_in_definedValue3056 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_DOT_in_definedValue3058 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_definedValue3060 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_constraint3090 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E24003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_unionSet_in_constraint3094 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008004000UL,0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_constraint3097 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_constraint3101 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008004000UL,0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_constraint3105 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E24003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_unionSet_in_constraint3109 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL,0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_exceptionSpec_in_constraint3116 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_constraint3119 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_169_in_exceptionSpec3161 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00002000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_INT_in_exceptionSpec3170 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_valuereference_in_exceptionSpec3200 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_type_in_exceptionSpec3232 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000010000000000UL});
+    public static readonly BitSet FOLLOW_168_in_exceptionSpec3234 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_exceptionSpec3236 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -971,4 +971,35 @@ public partial class asn1Parser : Parser
         }
         return retval;
     }
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_intersectionSet_in_unionSet3289 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_UnionMark_in_unionSet3292 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E20003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_intersectionSet_in_unionSet3294 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_ALL_in_unionSet3315 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_EXCEPT_in_unionSet3317 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E20003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_constraintExpression_in_unionSet3319 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_intersectionItem_in_intersectionSet3348 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_IntersectionMark_in_intersectionSet3351 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E20003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_intersectionItem_in_intersectionSet3353 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_constraintExpression_in_intersectionItem3382 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_EXCEPT_in_intersectionItem3385 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E20003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_constraintExpression_in_intersectionItem3389 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_valueRangeExpression_in_constraintExpression3422 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_subtypeExpression_in_constraintExpression3438 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_sizeExpression_in_constraintExpression3450 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_permittedAlphabetExpression_in_constraintExpression3476 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_innerTypeExpression_in_constraintExpression3481 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_patternExpression_in_constraintExpression3486 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_constraintExpression3491 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E24003400UL,0x0000000805C680FFUL});
+    public static readonly BitSet FOLLOW_unionSet_in_constraintExpression3493 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_constraintExpression3495 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_lowerEndValue_in_valueRangeExpression3514 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000002000004000UL});
+    public static readonly BitSet FOLLOW_165_in_valueRangeExpression3521 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_DOUBLE_DOT_in_valueRangeExpression3525 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000020008100FFUL});
+    public static readonly BitSet FOLLOW_165_in_valueRangeExpression3530 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008100FFUL});
+    public static readonly BitSet FOLLOW_upperEndValue_in_valueRangeExpression3536 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_value_in_lowerEndValue3588 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_MIN_in_lowerEndValue3593 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -379,4 +379,17 @@ public partial class asn1Parser : Parser {
 
 
 	#endregion DFA
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_LID_in_lID3896 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UID_in_modulereference3903 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UID_in_typereference3910 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_LID_in_valuereference3918 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_LID_in_identifier3927 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INT_in_versionNumber3934 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000010000000000UL});
+    public static readonly BitSet FOLLOW_168_in_versionNumber3936 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_OBJECT_in_objectIdentifier3949 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000002000000UL});
+    public static readonly BitSet FOLLOW_IDENTIFIER_in_objectIdentifier3951 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_RELATIVE_OID_in_relativeOID3962 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -881,4 +881,35 @@ public partial class asn1Parser : Parser
     }
 
     // $ANTLR end "typeAssigment"
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_EXPORTS_in_exports589 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000004000000UL});
+    public static readonly BitSet FOLLOW_ALL_in_exports591 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000400000000UL});
+    public static readonly BitSet FOLLOW_162_in_exports593 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_EXPORTS_in_exports604 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL,0x0000000400800000UL});
+    public static readonly BitSet FOLLOW_typereference_in_exports608 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL,0x0000000400000000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_exports612 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL,0x0000000400000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_exports616 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_typereference_in_exports619 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL,0x0000000400000000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_exports623 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL,0x0000000400000000UL});
+    public static readonly BitSet FOLLOW_162_in_exports631 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_IMPORTS_in_imports661 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL,0x0000000400800000UL});
+    public static readonly BitSet FOLLOW_importFromModule_in_imports663 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL,0x0000000400800000UL});
+    public static readonly BitSet FOLLOW_162_in_imports667 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_typereference_in_importFromModule685 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000028000000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_importFromModule689 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000028000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_importFromModule693 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_typereference_in_importFromModule696 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000028000000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_importFromModule700 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000028000000UL});
+    public static readonly BitSet FOLLOW_FROM_in_importFromModule705 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL});
+    public static readonly BitSet FOLLOW_modulereference_in_importFromModule707 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_definitiveIdentifier_in_importFromModule709 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_valuereference_in_valueAssigment744 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_valueAssigment746 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000400000UL});
+    public static readonly BitSet FOLLOW_ASSIG_OP_in_valueAssigment750 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_valueAssigment752 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_typereference_in_typeAssigment785 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000400000UL});
+    public static readonly BitSet FOLLOW_ASSIG_OP_in_typeAssigment789 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_typeAssigment791 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -274,4 +274,16 @@ public partial class asn1Parser : Parser {
         }
         return retval;
     }
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_163_in_typeTag827 = new BitSet(new ulong[]{0x0000000000000000UL,0x00000001C0002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_UNIVERSAL_in_typeTag832 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_APPLICATION_in_typeTag838 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_PRIVATE_in_typeTag844 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_INT_in_typeTag849 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000001000000000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_typeTag853 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000001000000000UL});
+    public static readonly BitSet FOLLOW_164_in_typeTag857 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000050000UL});
+    public static readonly BitSet FOLLOW_IMPLICIT_in_typeTag863 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_EXPLICIT_in_typeTag869 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

@@ -909,5 +909,37 @@ public partial class asn1Parser : Parser {
     }
     // $ANTLR end "enumeratedTypeItems"
 
-
+    #region Follow sets
+    public static readonly BitSet FOLLOW_identifier_in_selectionType1398 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000002000000000UL});
+    public static readonly BitSet FOLLOW_165_in_selectionType1402 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_selectionType1404 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_SIZE_in_sizeShortConstraint1436 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_sizeShortConstraint1438 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_NULL_in_nULL1465 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_BIT_in_bitStringType1476 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000001000000000UL});
+    public static readonly BitSet FOLLOW_STRING_in_bitStringType1478 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_bitStringType1481 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_bitStringItem_in_bitStringType1484 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_bitStringType1487 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_bitStringItem_in_bitStringType1489 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_bitStringType1497 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_bitStringItem1522 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_bitStringItem1526 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_INT_in_bitStringItem1529 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_bitStringItem1531 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_bitStringItem1534 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_BOOLEAN_in_booleanType1564 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_ENUMERATED_in_enumeratedType1579 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_enumeratedType1581 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_enumeratedTypeItems_in_enumeratedType1585 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_enumeratedType1590 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_enumeratedType1594 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL,0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_exceptionSpec_in_enumeratedType1596 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_enumeratedType1600 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_enumeratedTypeItems_in_enumeratedType1604 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_enumeratedType1611 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_enumeratedLstItem_in_enumeratedTypeItems1649 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_enumeratedTypeItems1652 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_enumeratedLstItem_in_enumeratedTypeItems1654 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    #endregion Follow sets
 }

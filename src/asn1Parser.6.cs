@@ -1054,4 +1054,38 @@ public partial class asn1Parser : Parser {
         return retval;
     }
 	// $ANTLR end choiceItemsList
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_identifier_in_enumeratedLstItem1673 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_enumeratedLstItem1677 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_INT_in_enumeratedLstItem1680 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_enumeratedLstItem1682 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_enumeratedLstItem1685 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INTEGER_in_integerType1712 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_integerType1716 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_integerTypeListItem_in_integerType1719 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_integerType1722 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_integerTypeListItem_in_integerType1724 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_integerType1730 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_integerTypeListItem1755 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_integerTypeListItem1759 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_INT_in_integerTypeListItem1762 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_valuereference_in_integerTypeListItem1764 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_integerTypeListItem1767 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_REAL_in_realType1796 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_CHOICE_in_choiceType1812 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_choiceType1814 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_choiceItemsList_in_choiceType1816 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_choiceExtensionBody_in_choiceType1818 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_choiceType1821 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceExtensionBody1846 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_choiceExtensionBody1850 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL,0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_exceptionSpec_in_choiceExtensionBody1852 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_choiceListExtension_in_choiceExtensionBody1856 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceExtensionBody1862 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_choiceExtensionBody1866 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_choiceItem_in_choiceItemsList1901 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceItemsList1904 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_choiceItem_in_choiceItemsList1906 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    #endregion Follow sets
 }

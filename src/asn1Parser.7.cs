@@ -811,4 +811,30 @@ public partial class asn1Parser : Parser
         return retval;
     }
     // $ANTLR end "sequenceOrSetBody"
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_identifier_in_choiceItem1925 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_choiceItem1927 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension1954 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000004000800000UL});
+    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension1956 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension1959 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000004000800000UL});
+    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension1961 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_166_in_extensionAdditionAlternative1984 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_versionNumber_in_extensionAdditionAlternative1986 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_choiceItemsList_in_extensionAdditionAlternative1989 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_167_in_extensionAdditionAlternative1991 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_choiceItem_in_extensionAdditionAlternative2009 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_SEQUENCE_in_sequenceType2023 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_sequenceType2025 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000808000000800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_sequenceType2027 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_sequenceType2031 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_SET_in_setType2054 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_setType2056 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000808000000800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_setType2058 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_setType2062 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_componentTypeList_in_sequenceOrSetBody2088 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_sequenceOrSetBody2092 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL});
+    public static readonly BitSet FOLLOW_seqOrSetExtBody_in_sequenceOrSetBody2094 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_seqOrSetExtBody_in_sequenceOrSetBody2114 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

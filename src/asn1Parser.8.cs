@@ -1062,4 +1062,42 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         }
         return retval;
     }
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_SEQUENCE_in_sequenceOfType2399 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000200001000UL});
+    public static readonly BitSet FOLLOW_sizeShortConstraint_in_sequenceOfType2402 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000000000000UL});
+    public static readonly BitSet FOLLOW_constraint_in_sequenceOfType2406 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000000000000UL});
+    public static readonly BitSet FOLLOW_OF_in_sequenceOfType2410 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_identifier_in_sequenceOfType2413 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_sequenceOfType2417 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_SET_in_setOfType2451 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000200001000UL});
+    public static readonly BitSet FOLLOW_sizeShortConstraint_in_setOfType2454 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000000000000UL});
+    public static readonly BitSet FOLLOW_constraint_in_setOfType2458 = new BitSet(new ulong[]{0x0000000000000000UL,0x0001000000000000UL});
+    public static readonly BitSet FOLLOW_OF_in_setOfType2462 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_identifier_in_setOfType2465 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_setOfType2469 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_OCTET_in_stringType2506 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000001000000000UL});
+    public static readonly BitSet FOLLOW_STRING_in_stringType2508 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_NumericString_in_stringType2516 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_PrintableString_in_stringType2520 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_VisibleString_in_stringType2524 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_IA5String_in_stringType2528 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_TeletexString_in_stringType2532 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_VideotexString_in_stringType2536 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_GraphicString_in_stringType2540 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_GeneralString_in_stringType2544 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UniversalString_in_stringType2548 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_BMPString_in_stringType2552 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UTF8String_in_stringType2556 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_GeneralizedTime_in_stringType2560 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UTCTime_in_stringType2564 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_UID_in_referencedType2578 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_DOT_in_referencedType2581 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000000000000UL});
+    public static readonly BitSet FOLLOW_UID_in_referencedType2585 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_choiceValue2621 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000010000000000UL});
+    public static readonly BitSet FOLLOW_168_in_choiceValue2625 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_choiceValue2627 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_namedValue2651 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_namedValue2653 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

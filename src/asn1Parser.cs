@@ -941,4 +941,34 @@ public partial class asn1Parser : Parser
     }
 
     #endregion Rules
+
+    #region Follow sets
+    public static readonly BitSet FOLLOW_moduleDefinition_in_moduleDefinitions353 = new BitSet(new ulong[]{0x0000000000000002UL,0x8000000000000000UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_definitiveIdentifier375 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_definitiveObjIdComponent_in_definitiveIdentifier377 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002800UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_definitiveIdentifier380 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_definitiveObjIdComponent391 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_L_PAREN_in_definitiveObjIdComponent395 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000002000UL});
+    public static readonly BitSet FOLLOW_INT_in_definitiveObjIdComponent397 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000004000UL});
+    public static readonly BitSet FOLLOW_R_PAREN_in_definitiveObjIdComponent399 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INT_in_definitiveObjIdComponent407 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_modulereference_in_moduleDefinition423 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000008400UL});
+    public static readonly BitSet FOLLOW_definitiveIdentifier_in_moduleDefinition425 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000008000UL});
+    public static readonly BitSet FOLLOW_DEFINITIONS_in_moduleDefinition433 = new BitSet(new ulong[]{0x0000000000000000UL,0x00000000005D0000UL});
+    public static readonly BitSet FOLLOW_EXPLICIT_in_moduleDefinition439 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000020000UL});
+    public static readonly BitSet FOLLOW_TAGS_in_moduleDefinition441 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000500000UL});
+    public static readonly BitSet FOLLOW_IMPLICIT_in_moduleDefinition447 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000020000UL});
+    public static readonly BitSet FOLLOW_TAGS_in_moduleDefinition449 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000500000UL});
+    public static readonly BitSet FOLLOW_AUTOMATIC_in_moduleDefinition456 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000020000UL});
+    public static readonly BitSet FOLLOW_TAGS_in_moduleDefinition458 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000500000UL});
+    public static readonly BitSet FOLLOW_EXTENSIBILITY_in_moduleDefinition466 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000200000UL});
+    public static readonly BitSet FOLLOW_IMPLIED_in_moduleDefinition468 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000400000UL});
+    public static readonly BitSet FOLLOW_ASSIG_OP_in_moduleDefinition475 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_BEGIN_in_moduleDefinition477 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000013000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_exports_in_moduleDefinition482 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000011000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_imports_in_moduleDefinition488 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000001000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_typeAssigment_in_moduleDefinition500 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000001000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_valueAssigment_in_moduleDefinition507 = new BitSet(new ulong[]{0x0000000000000000UL,0x8000000001000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_END_in_moduleDefinition519 = new BitSet(new ulong[]{0x0000000000000002UL});
+    #endregion Follow sets
 }

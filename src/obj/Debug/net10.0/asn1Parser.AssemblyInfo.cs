@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("asn1Parser")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+c8c6b707562de9a93f151ba73475db317b18fe07")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4e77a599f1ad0bb6e138751456a24ffc9417908b")]
 [assembly: System.Reflection.AssemblyProductAttribute("asn1Parser")]
 [assembly: System.Reflection.AssemblyTitleAttribute("asn1Parser")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
