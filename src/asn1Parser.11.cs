@@ -972,6 +972,778 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
+    // $ANTLR start "upperEndValue"
+    // upperEndValue : ( value | MAX );
+    public asn1Parser.upperEndValue_return upperEndValue() {   
+        asn1Parser.upperEndValue_return retval = new asn1Parser.upperEndValue_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken MAX52 = null;
+        asn1Parser.value_return value51 = default(asn1Parser.value_return);
+        
+        
+        object MAX52_tree=null;
+        try 
+    	{
+            int alt25 = 2;
+            int LA25_0 = input.LA(1);
+            
+            // The same tokens that start a value in lowerEndValue start one here. MAX stands
+            // alone as an open upper bound and is kept as its own token node.
+            if ( (LA25_0 == LID || (LA25_0 >= BitStringLiteral && LA25_0 <= FloatingPointLiteral) || LA25_0 == 74 || LA25_0 == 77 || LA25_0 == 98) )
+            {
+                alt25 = 1;
+            }
+            else if ( (LA25_0 == MAX) )
+            {
+                alt25 = 2;
+            }
+            else 
+            {
+                NoViableAltException nvae_d25s0 =
+                    new NoViableAltException("upperEndValue : ( value | MAX );", 25, 0, input);
+            
+                throw nvae_d25s0;
+            }
+            switch (alt25) 
+            {
+                case 1 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	PushFollow(FOLLOW_value_in_upperEndValue3617);
+                    	value51 = value();
+                    	followingStackPointer_--;
+                    	
+                    	adaptor.AddChild(root_0, value51.Tree);
+                    
+                    }
+                    break;
+                case 2 :
+                    {
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	
+                    	MAX52=(IToken)input.LT(1);
+                    	Match(input,MAX,FOLLOW_MAX_in_upperEndValue3622); 
+                    	MAX52_tree = (object)adaptor.Create(MAX52);
+                    	adaptor.AddChild(root_0, MAX52_tree);
+                    
+                    }
+                    break;
+            
+            }
+            retval.stop = input.LT(-1);
+            
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "subtypeExpression"
+    // subtypeExpression : ( INCLUDES )? type -> ^( SUBTYPE_EXPR ( INCLUDES )? type ) ;
+    public asn1Parser.subtypeExpression_return subtypeExpression() {   
+        asn1Parser.subtypeExpression_return retval = new asn1Parser.subtypeExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken INCLUDES53 = null;
+        asn1Parser.type_return type54 = default(asn1Parser.type_return);
+        
+        
+        object INCLUDES53_tree=null;
+        RewriteRuleTokenStream stream_INCLUDES = new RewriteRuleTokenStream(adaptor,"token INCLUDES");
+        RewriteRuleSubtreeStream stream_type = new RewriteRuleSubtreeStream(adaptor,"rule type");
+        try 
+    	{
+            {
+            	int alt26 = 2;
+            	int LA26_0 = input.LA(1);
+            	
+            	if ( (LA26_0 == INCLUDES) )
+            	{
+            	    alt26 = 1;
+            	}
+            	switch (alt26) 
+            	{
+            	    case 1 :
+            	        {
+            	        	INCLUDES53=(IToken)input.LT(1);
+            	        	Match(input,INCLUDES,FOLLOW_INCLUDES_in_subtypeExpression3640); 
+            	        	stream_INCLUDES.Add(INCLUDES53);
+            	        	
+            	        
+            	        }
+            	        break;
+            	
+            	}
+
+            	PushFollow(FOLLOW_type_in_subtypeExpression3643);
+            	type54 = type();
+            	followingStackPointer_--;
+            	
+            	stream_type.Add(type54.Tree);
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SUBTYPE_EXPR, "SUBTYPE_EXPR"), root_1);
+            	    
+            	    // INCLUDES is kept as the first child when it was written, so "(INCLUDES T)"
+            	    // and "(T)" differ only by that child.
+            	    if ( stream_INCLUDES.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_INCLUDES.Next());
+            	    
+            	    }
+            	    stream_INCLUDES.Reset();
+            	    adaptor.AddChild(root_1, stream_type.Next());
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "sizeExpression"
+    // sizeExpression : a= SIZE constraint -> ^( SIZE_EXPR[$a] constraint ) ;
+    public asn1Parser.sizeExpression_return sizeExpression() {   
+        asn1Parser.sizeExpression_return retval = new asn1Parser.sizeExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken a = null;
+        asn1Parser.constraint_return constraint55 = default(asn1Parser.constraint_return);
+        
+        
+        object a_tree=null;
+        RewriteRuleTokenStream stream_SIZE = new RewriteRuleTokenStream(adaptor,"token SIZE");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        try 
+    	{
+            {
+            	a=(IToken)input.LT(1);
+            	Match(input,SIZE,FOLLOW_SIZE_in_sizeExpression3670); 
+            	stream_SIZE.Add(a);
+            	
+            	PushFollow(FOLLOW_constraint_in_sizeExpression3672);
+            	constraint55 = constraint();
+            	followingStackPointer_--;
+            	
+            	stream_constraint.Add(constraint55.Tree);
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    // SIZE_EXPR is created from the SIZE token, so it keeps that token's text and
+            	    // position.
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SIZE_EXPR, a), root_1);
+            	    
+            	    adaptor.AddChild(root_1, stream_constraint.Next());
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "permittedAlphabetExpression"
+    // permittedAlphabetExpression : a= FROM constraint -> ^( PERMITTED_ALPHABET_EXPR[$a] constraint ) ;
+    public asn1Parser.permittedAlphabetExpression_return permittedAlphabetExpression() {   
+        asn1Parser.permittedAlphabetExpression_return retval = new asn1Parser.permittedAlphabetExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken a = null;
+        asn1Parser.constraint_return constraint56 = default(asn1Parser.constraint_return);
+        
+        
+        object a_tree=null;
+        RewriteRuleTokenStream stream_FROM = new RewriteRuleTokenStream(adaptor,"token FROM");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        try 
+    	{
+            {
+            	a=(IToken)input.LT(1);
+            	Match(input,FROM,FOLLOW_FROM_in_permittedAlphabetExpression3697); 
+            	stream_FROM.Add(a);
+            	
+            	PushFollow(FOLLOW_constraint_in_permittedAlphabetExpression3699);
+            	constraint56 = constraint();
+            	followingStackPointer_--;
+            	
+            	stream_constraint.Add(constraint56.Tree);
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PERMITTED_ALPHABET_EXPR, a), root_1);
+            	    
+            	    adaptor.AddChild(root_1, stream_constraint.Next());
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "innerTypeExpression"
+    // innerTypeExpression : (a= WITH COMPONENT constraint -> ^( WITH_COMPONENT_CONSTR[$a] constraint ) | a= WITH COMPONENTS L_BRACKET ( EXT_MARK COMMA )? namedConstraintExpression ( COMMA namedConstraintExpression )* R_BRACKET -> ^( WITH_COMPONENTS_CONSTR[$a] ( EXT_MARK )? ( namedConstraintExpression )+ ) );
+    public asn1Parser.innerTypeExpression_return innerTypeExpression() {   
+        asn1Parser.innerTypeExpression_return retval = new asn1Parser.innerTypeExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken a = null;
+        IToken COMPONENT57 = null;
+        IToken COMPONENTS59 = null;
+        IToken L_BRACKET60 = null;
+        IToken EXT_MARK61 = null;
+        IToken COMMA62 = null;
+        IToken COMMA64 = null;
+        IToken R_BRACKET66 = null;
+        asn1Parser.constraint_return constraint58 = default(asn1Parser.constraint_return);
+
+        asn1Parser.namedConstraintExpression_return namedConstraintExpression63 = default(asn1Parser.namedConstraintExpression_return);
+
+        asn1Parser.namedConstraintExpression_return namedConstraintExpression65 = default(asn1Parser.namedConstraintExpression_return);
+        
+        
+        object a_tree=null;
+        object COMPONENT57_tree=null;
+        object COMPONENTS59_tree=null;
+        object L_BRACKET60_tree=null;
+        object EXT_MARK61_tree=null;
+        object COMMA62_tree=null;
+        object COMMA64_tree=null;
+        object R_BRACKET66_tree=null;
+        RewriteRuleTokenStream stream_WITH = new RewriteRuleTokenStream(adaptor,"token WITH");
+        RewriteRuleTokenStream stream_COMPONENT = new RewriteRuleTokenStream(adaptor,"token COMPONENT");
+        RewriteRuleTokenStream stream_COMPONENTS = new RewriteRuleTokenStream(adaptor,"token COMPONENTS");
+        RewriteRuleTokenStream stream_L_BRACKET = new RewriteRuleTokenStream(adaptor,"token L_BRACKET");
+        RewriteRuleTokenStream stream_R_BRACKET = new RewriteRuleTokenStream(adaptor,"token R_BRACKET");
+        RewriteRuleTokenStream stream_EXT_MARK = new RewriteRuleTokenStream(adaptor,"token EXT_MARK");
+        RewriteRuleTokenStream stream_COMMA = new RewriteRuleTokenStream(adaptor,"token COMMA");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        RewriteRuleSubtreeStream stream_namedConstraintExpression = new RewriteRuleSubtreeStream(adaptor,"rule namedConstraintExpression");
+        try 
+    	{
+            int alt29 = 2;
+            int LA29_0 = input.LA(1);
+            
+            // Both alternatives begin with WITH, so the choice is made on the second token:
+            // COMPONENT constrains every element of a SEQUENCE OF or SET OF, COMPONENTS names
+            // the components of a SEQUENCE, SET or CHOICE.
+            if ( (LA29_0 == WITH) )
+            {
+                int LA29_1 = input.LA(2);
+                
+                if ( (LA29_1 == COMPONENT) )
+                {
+                    alt29 = 1;
+                }
+                else if ( (LA29_1 == COMPONENTS) )
+                {
+                    alt29 = 2;
+                }
+                else 
+                {
+                    NoViableAltException nvae_d29s1 =
+                        new NoViableAltException("innerTypeExpression : (a= WITH COMPONENT constraint -> ^( WITH_COMPONENT_CONSTR[$a] constraint ) | a= WITH COMPONENTS L_BRACKET ( EXT_MARK COMMA )? namedConstraintExpression ( COMMA namedConstraintExpression )* R_BRACKET -> ^( WITH_COMPONENTS_CONSTR[$a] ( EXT_MARK )? ( namedConstraintExpression )+ ) );", 29, 1, input);
+                
+                    throw nvae_d29s1;
+                }
+            }
+            else 
+            {
+                NoViableAltException nvae_d29s0 =
+                    new NoViableAltException("innerTypeExpression : (a= WITH COMPONENT constraint -> ^( WITH_COMPONENT_CONSTR[$a] constraint ) | a= WITH COMPONENTS L_BRACKET ( EXT_MARK COMMA )? namedConstraintExpression ( COMMA namedConstraintExpression )* R_BRACKET -> ^( WITH_COMPONENTS_CONSTR[$a] ( EXT_MARK )? ( namedConstraintExpression )+ ) );", 29, 0, input);
+            
+                throw nvae_d29s0;
+            }
+            switch (alt29) 
+            {
+                case 1 :
+                    {
+                    	a=(IToken)input.LT(1);
+                    	Match(input,WITH,FOLLOW_WITH_in_innerTypeExpression3724); 
+                    	stream_WITH.Add(a);
+                    	
+                    	COMPONENT57=(IToken)input.LT(1);
+                    	Match(input,COMPONENT,FOLLOW_COMPONENT_in_innerTypeExpression3726); 
+                    	stream_COMPONENT.Add(COMPONENT57);
+                    	
+                    	PushFollow(FOLLOW_constraint_in_innerTypeExpression3728);
+                    	constraint58 = constraint();
+                    	followingStackPointer_--;
+                    	
+                    	stream_constraint.Add(constraint58.Tree);
+                    	
+                    	// AST REWRITE
+                    	retval.tree = root_0;
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+                    	
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	{
+                    	    {
+                    	    object root_1 = (object)adaptor.GetNilNode();
+                    	    // The node is created from the WITH token. COMPONENT is matched but
+                    	    // left out of the tree, the node type already tells the form.
+                    	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(WITH_COMPONENT_CONSTR, a), root_1);
+                    	    
+                    	    adaptor.AddChild(root_1, stream_constraint.Next());
+                    	    
+                    	    adaptor.AddChild(root_0, root_1);
+                    	    }
+                    	
+                    	}
+                    }
+                    break;
+                case 2 :
+                    {
+                    	a=(IToken)input.LT(1);
+                    	Match(input,WITH,FOLLOW_WITH_in_innerTypeExpression3745); 
+                    	stream_WITH.Add(a);
+                    	
+                    	COMPONENTS59=(IToken)input.LT(1);
+                    	Match(input,COMPONENTS,FOLLOW_COMPONENTS_in_innerTypeExpression3747); 
+                    	stream_COMPONENTS.Add(COMPONENTS59);
+                    	
+                    	L_BRACKET60=(IToken)input.LT(1);
+                    	Match(input,L_BRACKET,FOLLOW_L_BRACKET_in_innerTypeExpression3749); 
+                    	stream_L_BRACKET.Add(L_BRACKET60);
+                    	
+                    	// A leading "..., " marks a partial specification: components not named
+                    	// in the list are left unconstrained.
+                    	int alt27 = 2;
+                    	int LA27_0 = input.LA(1);
+                    	
+                    	if ( (LA27_0 == EXT_MARK) )
+                    	{
+                    	    alt27 = 1;
+                    	}
+                    	switch (alt27) 
+                    	{
+                    	    case 1 :
+                    	        {
+                    	        	EXT_MARK61=(IToken)input.LT(1);
+                    	        	Match(input,EXT_MARK,FOLLOW_EXT_MARK_in_innerTypeExpression3752); 
+                    	        	stream_EXT_MARK.Add(EXT_MARK61);
+                    	        	
+                    	        	COMMA62=(IToken)input.LT(1);
+                    	        	Match(input,COMMA,FOLLOW_COMMA_in_innerTypeExpression3754); 
+                    	        	stream_COMMA.Add(COMMA62);
+                    	        	
+                    	        
+                    	        }
+                    	        break;
+                    	
+                    	}
+
+                    	PushFollow(FOLLOW_namedConstraintExpression_in_innerTypeExpression3758);
+                    	namedConstraintExpression63 = namedConstraintExpression();
+                    	followingStackPointer_--;
+                    	
+                    	stream_namedConstraintExpression.Add(namedConstraintExpression63.Tree);
+                    	do 
+                    	{
+                    	    int alt28 = 2;
+                    	    int LA28_0 = input.LA(1);
+                    	    
+                    	    if ( (LA28_0 == COMMA) )
+                    	    {
+                    	        alt28 = 1;
+                    	    }
+                    	    
+                    	    if (alt28 != 1)
+                    	    {
+                    	        break;
+                    	    }
+                    	    
+                    	    COMMA64=(IToken)input.LT(1);
+                    	    Match(input,COMMA,FOLLOW_COMMA_in_innerTypeExpression3761); 
+                    	    stream_COMMA.Add(COMMA64);
+                    	    
+                    	    PushFollow(FOLLOW_namedConstraintExpression_in_innerTypeExpression3763);
+                    	    namedConstraintExpression65 = namedConstraintExpression();
+                    	    followingStackPointer_--;
+                    	    
+                    	    stream_namedConstraintExpression.Add(namedConstraintExpression65.Tree);
+                    	} while (true);
+
+                    	R_BRACKET66=(IToken)input.LT(1);
+                    	Match(input,R_BRACKET,FOLLOW_R_BRACKET_in_innerTypeExpression3767); 
+                    	stream_R_BRACKET.Add(R_BRACKET66);
+                    	
+                    	
+                    	// AST REWRITE
+                    	retval.tree = root_0;
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+                    	
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	{
+                    	    {
+                    	    object root_1 = (object)adaptor.GetNilNode();
+                    	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(WITH_COMPONENTS_CONSTR, a), root_1);
+                    	    
+                    	    // EXT_MARK, when written, comes first, then one child per named
+                    	    // component in the order written.
+                    	    if ( stream_EXT_MARK.HasNext() )
+                    	    {
+                    	        adaptor.AddChild(root_1, stream_EXT_MARK.Next());
+                    	    
+                    	    }
+                    	    stream_EXT_MARK.Reset();
+                    	    if ( !(stream_namedConstraintExpression.HasNext()) ) {
+                    	        throw new RewriteEarlyExitException();
+                    	    }
+                    	    while ( stream_namedConstraintExpression.HasNext() )
+                    	    {
+                    	        adaptor.AddChild(root_1, stream_namedConstraintExpression.Next());
+                    	    
+                    	    }
+                    	    stream_namedConstraintExpression.Reset();
+                    	    
+                    	    adaptor.AddChild(root_0, root_1);
+                    	    }
+                    	
+                    	}
+                    }
+                    break;
+            
+            }
+            retval.stop = input.LT(-1);
+            
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "namedConstraintExpression"
+    // namedConstraintExpression : identifier ( constraint )? ( PRESENT | ABSENT | OPTIONAL )? -> ^( NAME_CONSTRAINT_EXPR identifier ( constraint )? ( PRESENT )? ( ABSENT )? ( OPTIONAL )? ) ;
+    public asn1Parser.namedConstraintExpression_return namedConstraintExpression() {   
+        asn1Parser.namedConstraintExpression_return retval = new asn1Parser.namedConstraintExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken PRESENT69 = null;
+        IToken ABSENT70 = null;
+        IToken OPTIONAL71 = null;
+        asn1Parser.identifier_return identifier67 = default(asn1Parser.identifier_return);
+
+        asn1Parser.constraint_return constraint68 = default(asn1Parser.constraint_return);
+        
+        
+        object PRESENT69_tree=null;
+        object ABSENT70_tree=null;
+        object OPTIONAL71_tree=null;
+        RewriteRuleTokenStream stream_PRESENT = new RewriteRuleTokenStream(adaptor,"token PRESENT");
+        RewriteRuleTokenStream stream_ABSENT = new RewriteRuleTokenStream(adaptor,"token ABSENT");
+        RewriteRuleTokenStream stream_OPTIONAL = new RewriteRuleTokenStream(adaptor,"token OPTIONAL");
+        RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
+        RewriteRuleSubtreeStream stream_constraint = new RewriteRuleSubtreeStream(adaptor,"rule constraint");
+        try 
+    	{
+            {
+            	PushFollow(FOLLOW_identifier_in_namedConstraintExpression3802);
+            	identifier67 = identifier();
+            	followingStackPointer_--;
+            	
+            	stream_identifier.Add(identifier67.Tree);
+            	// The constraint on the component is optional and always begins with L_PAREN.
+            	int alt30 = 2;
+            	int LA30_0 = input.LA(1);
+            	
+            	if ( (LA30_0 == L_PAREN) )
+            	{
+            	    alt30 = 1;
+            	}
+            	switch (alt30) 
+            	{
+            	    case 1 :
+            	        {
+            	        	PushFollow(FOLLOW_constraint_in_namedConstraintExpression3804);
+            	        	constraint68 = constraint();
+            	        	followingStackPointer_--;
+            	        	
+            	        	stream_constraint.Add(constraint68.Tree);
+            	        
+            	        }
+            	        break;
+            	
+            	}
+
+            	// At most one presence keyword. Any other token leaves the choice to the
+            	// caller, which expects COMMA or R_BRACKET.
+            	int alt31 = 4;
+            	switch ( input.LA(1) ) 
+            	{
+            	    case PRESENT:
+            	        {
+            	        alt31 = 1;
+            	        }
+            	        break;
+            	    case ABSENT:
+            	        {
+            	        alt31 = 2;
+            	        }
+            	        break;
+            	    case OPTIONAL:
+            	        {
+            	        alt31 = 3;
+            	        }
+            	        break;
+            	}
+
+            	switch (alt31) 
+            	{
+            	    case 1 :
+            	        {
+            	        	PRESENT69=(IToken)input.LT(1);
+            	        	Match(input,PRESENT,FOLLOW_PRESENT_in_namedConstraintExpression3809); 
+            	        	stream_PRESENT.Add(PRESENT69);
+            	        	
+            	        
+            	        }
+            	        break;
+            	    case 2 :
+            	        {
+            	        	ABSENT70=(IToken)input.LT(1);
+            	        	Match(input,ABSENT,FOLLOW_ABSENT_in_namedConstraintExpression3813); 
+            	        	stream_ABSENT.Add(ABSENT70);
+            	        	
+            	        
+            	        }
+            	        break;
+            	    case 3 :
+            	        {
+            	        	OPTIONAL71=(IToken)input.LT(1);
+            	        	Match(input,OPTIONAL,FOLLOW_OPTIONAL_in_namedConstraintExpression3817); 
+            	        	stream_OPTIONAL.Add(OPTIONAL71);
+            	        	
+            	        
+            	        }
+            	        break;
+            	
+            	}
+
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(NAME_CONSTRAINT_EXPR, "NAME_CONSTRAINT_EXPR"), root_1);
+            	    
+            	    // The identifier is always the first child. The constraint and the presence
+            	    // keyword follow only when written, and at most one keyword stream is filled.
+            	    adaptor.AddChild(root_1, stream_identifier.Next());
+            	    if ( stream_constraint.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_constraint.Next());
+            	    
+            	    }
+            	    stream_constraint.Reset();
+            	    if ( stream_PRESENT.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_PRESENT.Next());
+            	    
+            	    }
+            	    stream_PRESENT.Reset();
+            	    if ( stream_ABSENT.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_ABSENT.Next());
+            	    
+            	    }
+            	    stream_ABSENT.Reset();
+            	    if ( stream_OPTIONAL.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_OPTIONAL.Next());
+            	    
+            	    }
+            	    stream_OPTIONAL.Reset();
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
+    // $ANTLR start "patternExpression"
+    // patternExpression : a= PATTERN value -> ^( PATTERN_EXPR[$a] value ) ;
+    public asn1Parser.patternExpression_return patternExpression() {   
+        asn1Parser.patternExpression_return retval = new asn1Parser.patternExpression_return();
+        retval.start = input.LT(1);
+
+        object root_0 = null;
+
+        IToken a = null;
+        asn1Parser.value_return value72 = default(asn1Parser.value_return);
+        
+        
+        object a_tree=null;
+        RewriteRuleTokenStream stream_PATTERN = new RewriteRuleTokenStream(adaptor,"token PATTERN");
+        RewriteRuleSubtreeStream stream_value = new RewriteRuleSubtreeStream(adaptor,"rule value");
+        try 
+    	{
+            {
+            	a=(IToken)input.LT(1);
+            	Match(input,PATTERN,FOLLOW_PATTERN_in_patternExpression3860); 
+            	stream_PATTERN.Add(a);
+            	
+            	PushFollow(FOLLOW_value_in_patternExpression3862);
+            	value72 = value();
+            	followingStackPointer_--;
+            	
+            	stream_value.Add(value72.Tree);
+            	
+            	// AST REWRITE
+            	retval.tree = root_0;
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
+            	
+            	root_0 = (object)adaptor.GetNilNode();
+            	{
+            	    {
+            	    object root_1 = (object)adaptor.GetNilNode();
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PATTERN_EXPR, a), root_1);
+            	    
+            	    adaptor.AddChild(root_1, stream_value.Next());
+            	    
+            	    adaptor.AddChild(root_0, root_1);
+            	    }
+            	
+            	}
+            }
+
+            retval.stop = input.LT(-1);
+
+            	retval.tree = (object)adaptor.RulePostProcessing(root_0);
+            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+        }
+        
+            catch (RecognitionException re) 
+    	{
+    	   ReportError(re);
+    	   Recover(input,re);
+        }
+        finally 
+    	{
+        }
+        return retval;
+    }
+
     #region Follow sets
     public static readonly BitSet FOLLOW_intersectionSet_in_unionSet3289 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000000000000000UL,0x0000000000000800UL});
     public static readonly BitSet FOLLOW_UnionMark_in_unionSet3292 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6E20003400UL,0x0000000805C680FFUL});
@@ -1001,5 +1773,32 @@ public partial class asn1Parser : Parser
     public static readonly BitSet FOLLOW_upperEndValue_in_valueRangeExpression3536 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_value_in_lowerEndValue3588 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_MIN_in_lowerEndValue3593 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_value_in_upperEndValue3617 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_MAX_in_upperEndValue3622 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_INCLUDES_in_subtypeExpression3640 = new BitSet(new ulong[]{0x0000000000000000UL,0xFFFE1F6C00000000UL,0x0000000805800000UL});
+    public static readonly BitSet FOLLOW_type_in_subtypeExpression3643 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_SIZE_in_sizeExpression3670 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_sizeExpression3672 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_FROM_in_permittedAlphabetExpression3697 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_permittedAlphabetExpression3699 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_WITH_in_innerTypeExpression3724 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000080000UL});
+    public static readonly BitSet FOLLOW_COMPONENT_in_innerTypeExpression3726 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000001000UL});
+    public static readonly BitSet FOLLOW_constraint_in_innerTypeExpression3728 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_WITH_in_innerTypeExpression3745 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000800000000000UL});
+    public static readonly BitSet FOLLOW_COMPONENTS_in_innerTypeExpression3747 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000400UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_innerTypeExpression3749 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000008000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_innerTypeExpression3752 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_innerTypeExpression3754 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_namedConstraintExpression_in_innerTypeExpression3758 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_COMMA_in_innerTypeExpression3761 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000800000UL});
+    public static readonly BitSet FOLLOW_namedConstraintExpression_in_innerTypeExpression3763 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000008000800UL});
+    public static readonly BitSet FOLLOW_R_BRACKET_in_innerTypeExpression3767 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_identifier_in_namedConstraintExpression3802 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000200000001000UL,0x0000000000300000UL});
+    public static readonly BitSet FOLLOW_constraint_in_namedConstraintExpression3804 = new BitSet(new ulong[]{0x0000000000000002UL,0x0000200000000000UL,0x0000000000300000UL});
+    public static readonly BitSet FOLLOW_PRESENT_in_namedConstraintExpression3809 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_ABSENT_in_namedConstraintExpression3813 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_OPTIONAL_in_namedConstraintExpression3817 = new BitSet(new ulong[]{0x0000000000000002UL});
+    public static readonly BitSet FOLLOW_PATTERN_in_patternExpression3860 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000400002400UL,0x00000000008000FFUL});
+    public static readonly BitSet FOLLOW_value_in_patternExpression3862 = new BitSet(new ulong[]{0x0000000000000002UL});
     #endregion Follow sets
 }
