@@ -13,11 +13,11 @@ if (args.Length < 1)
 
 var lexer = new asn1Lexer(new ANTLRStringStream(File.ReadAllText(args[0])));
 var parser = new asn1Parser(new CommonTokenStream(lexer));
+// Antlr3.Runtime 3.5.1 writes error reports to TraceDestination, which is unset by default.
+lexer.TraceDestination = parser.TraceDestination = Console.Error;
 try
 {
     var tree = (CommonTree)parser.moduleDefinitions().Tree;
-    if (lexer.NumberOfSyntaxErrors > 0)
-        return 1;
     Console.WriteLine(tree.ToStringTree());
     return 0;
 }
