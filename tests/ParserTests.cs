@@ -47,8 +47,8 @@ public class ParserTests
     public void ModuleFile()
     {
         string text = @"
-            M1 { iso(1) member-body(2) 840 } DEFINITIONS AUTOMATIC TAGS EXTENSIBILITY IMPLIED ::= BEGIN
-              EXPORTS ALL;
+            M1 { iso(1) member-body(2) 840 } -- a comment -- DEFINITIONS AUTOMATIC TAGS EXTENSIBILITY IMPLIED ::= BEGIN
+              /* a /* nested */ comment */ EXPORTS ALL; -- to the end of the line
               IMPORTS A, b, C FROM M2 X FROM M3 { 1 2 };
               T ::= INTEGER
               v T ::= 5
