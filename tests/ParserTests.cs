@@ -20,20 +20,16 @@ public class ParserTests
     static string Parse(string text) => Tree(Parser(text).moduleDefinitions());
 
     // The assignments of a module M, without the ASN1_FILE and module nodes around them.
-    static string Body(string assignments)
-    {
-        const string head = "(ASN1_FILE (DEFINITIONS M ", tail = "))";
-        string tree = Parse("M DEFINITIONS ::= BEGIN " + assignments + " END");
-        Assert.StartsWith(head, tree);
-        Assert.EndsWith(tail, tree);
-        return tree.Substring(head.Length, tree.Length - head.Length - tail.Length);
-    }
+    static string Body(string assignments) =>
+        Inside("(ASN1_FILE (DEFINITIONS M ", Parse("M DEFINITIONS ::= BEGIN " + assignments + " END"), "))");
 
     // The constraint subtree of "T ::= INTEGER <constraint>" below its CONSTRAINT node.
-    static string Constraint(string constraint, string type = "INTEGER", string typeNode = null)
+    static string Constraint(string constraint, string type = "INTEGER", string typeNode = null) =>
+        Inside("(::= T (TYPE_DEF " + (typeNode ?? type) + " (( ", Body("T ::= " + type + " " + constraint), ")))");
+
+    // The tree between a head and a tail that it must start and end with.
+    static string Inside(string head, string tree, string tail)
     {
-        string head = "(::= T (TYPE_DEF " + (typeNode ?? type) + " (( ", tail = ")))";
-        string tree = Body("T ::= " + type + " " + constraint);
         Assert.StartsWith(head, tree);
         Assert.EndsWith(tail, tree);
         return tree.Substring(head.Length, tree.Length - head.Length - tail.Length);
