@@ -1,8 +1,4 @@
 // asn1Lexer: the lexer for asn1.g, in the form of an ANTLR 3 generated C# lexer; emits asn1Parser's token types.
-// The variable 'variable' is assigned but its value is never used.
-#pragma warning disable 168, 219
-// Unreachable code detected.
-#pragma warning disable 162
 
 
 using Antlr.Runtime;
@@ -42,10 +38,6 @@ public class asn1Lexer : Lexer
     public asn1Lexer(ICharStream input) : this(input, null) { }
 
     public asn1Lexer(ICharStream input, RecognizerSharedState state) : base(input, state) { }
-
-    public override string GrammarFileName {
-    	get { return "C:\\prj\\DataModeling\\tinyAsn1\\AntrlParser\\asn1.g"; }
-    }
 
     private static bool IsDigit(int c) { return c >= '0' && c <= '9'; }
     private static bool IsHexDigit(int c) { return IsDigit(c) || (c >= 'A' && c <= 'F') || (c >= 'a' && c <= 'f'); }
