@@ -51,13 +51,13 @@ public class ParserTests
             END
             M2 DEFINITIONS EXPLICIT TAGS ::= BEGIN EXPORTS A, b; END
             M3 DEFINITIONS IMPLICIT TAGS ::= BEGIN END";
+        var tree = (CommonTree)Parser(text).moduleDefinitions().Tree;
         Assert.Equal(
             "(ASN1_FILE (DEFINITIONS M1 AUTOMATIC EXTENSIBILITY EXPORTS " +
             "(IMPORTS_FROM_MODULE M2 A C b) (IMPORTS_FROM_MODULE M3 X) " +
             "(::= T (TYPE_DEF INTEGER)) (::= v (TYPE_DEF (T T)) 5)) " +
             "(DEFINITIONS M2 EXPLICIT (EXPORTS A b)) (DEFINITIONS M3 IMPLICIT))",
-            Parse(text));
-        var tree = (CommonTree)Parser(text).moduleDefinitions().Tree;
+            tree.ToStringTree());
         var module = (CommonTree)tree.GetChild(0);
         Assert.Equal(asn1Parser.ASN1_FILE, tree.Type);
         Assert.Equal(asn1Parser.MODULE_DEF, module.Type);
