@@ -541,7 +541,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// recovered from, so the caller receives an empty tree.
     	    	default:
     	    	    NoViableAltException nvae_d18s0 =
-    	    	        new NoViableAltException("390:1: stringType : ( OCTET STRING -> OCTECT_STING | NumericString | PrintableString | VisibleString | IA5String | TeletexString | VideotexString | GraphicString | GeneralString | UniversalString | BMPString | UTF8String | GeneralizedTime | UTCTime );", R_PAREN, 0, input);
+    	    	        new NoViableAltException("390:1: stringType : ( OCTET STRING -> OCTECT_STING | NumericString | PrintableString | VisibleString | IA5String | TeletexString | VideotexString | GraphicString | GeneralString | UniversalString | BMPString | UTF8String | GeneralizedTime | UTCTime );", 18, 0, input);
 
     	        throw nvae_d18s0;
     	    }
