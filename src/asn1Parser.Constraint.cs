@@ -529,14 +529,14 @@ public partial class asn1Parser : Parser
 
     	    	}
 
-    	    			// Optional exception specification, entered only when the next token type
-    	    			// is 169. The same token type is the one matched first inside
+    	    			// Optional exception specification, entered only when the next token is
+    	    			// '!' (T__169). The same token type is the one matched first inside
     	    			// exceptionSpec, so a constraint such as "(1..10 ! 5)" carries an
     	    			// exception part.
     	    			int alt38 = 2;
     	    			int LA38_0 = input.LA(1);
 
-    	    			if ( (LA38_0 == 169) )
+    	    			if ( (LA38_0 == T__169) )
     	    			{
     	    			    alt38 = 1;
     	    			}
@@ -658,9 +658,9 @@ public partial class asn1Parser : Parser
     	{
     	    {
     	    	char_literal73 = (IToken)input.LT(1);
-    	    	// Token type 169 opens the exception specification. constraint only enters this
+    	    	// '!' (T__169) opens the exception specification. constraint only enters this
     	    	// method after checking for that same type.
-    	    	Match(input,169,FOLLOW_169_in_exceptionSpec3161);  
+    	    	Match(input,T__169,FOLLOW_169_in_exceptionSpec3161);  
     	    	stream_169.Add(char_literal73);
 
     	    	int alt39 = 3;
@@ -676,14 +676,14 @@ public partial class asn1Parser : Parser
     	    	    int LA39_2 = input.LA(2);
 
     	    	    // Branching on LID needs a second token of lookahead. If the token after the
-    	    	    // identifier is 75, 78 or COMMA, the identifier is read as a value reference.
-    	    	    // If it is 165, the identifier is read as the start of a type followed by ':'
+    	    	    // identifier is R_BRACKET, R_PAREN or COMMA, the identifier is read as a value reference.
+    	    	    // If it is '<' (T__165), the identifier is read as the start of a type followed by ':'
     	    	    // and a value. Any other second token throws here.
-    	    	    if ( (LA39_2 == 75 || LA39_2 == 78 || LA39_2 == COMMA) )
+    	    	    if ( (LA39_2 == R_BRACKET || LA39_2 == R_PAREN || LA39_2 == COMMA) )
     	    	    {
     	    	        alt39 = 2;
     	    	    }
-    	    	    else if ( (LA39_2 == 165) )
+    	    	    else if ( (LA39_2 == T__165) )
     	    	    {
     	    	        alt39 = 3;
     	    	    }
@@ -700,33 +700,33 @@ public partial class asn1Parser : Parser
     	    	// value alternative without further lookahead. If a new built-in type keyword is
     	    	// added to the type rule, it must also be listed here, or exceptionSpec will
     	    	// reject it.
-    	    	case 98:
-    	    	case 99:
-    	    	case 101:
-    	    	case 102:
-    	    	case 104:
-    	    	case 105:
-    	    	case 106:
-    	    	case 107:
-    	    	case 108:
-    	    	case 113:
-    	    	case 114:
-    	    	case 115:
-    	    	case 116:
-    	    	case 117:
-    	    	case 118:
-    	    	case 119:
-    	    	case 120:
-    	    	case 121:
-    	    	case 122:
-    	    	case 123:
-    	    	case 124:
-    	    	case 125:
-    	    	case 126:
-    	    	case 127:
-    	    	case 152:
-    	    	case 154:
-    	    	case 163:
+    	    	case NULL:
+    	    	case BIT:
+    	    	case BOOLEAN:
+    	    	case ENUMERATED:
+    	    	case INTEGER:
+    	    	case REAL:
+    	    	case CHOICE:
+    	    	case SEQUENCE:
+    	    	case SET:
+    	    	case OCTET:
+    	    	case NumericString:
+    	    	case PrintableString:
+    	    	case VisibleString:
+    	    	case IA5String:
+    	    	case TeletexString:
+    	    	case VideotexString:
+    	    	case GraphicString:
+    	    	case GeneralString:
+    	    	case UniversalString:
+    	    	case BMPString:
+    	    	case UTF8String:
+    	    	case GeneralizedTime:
+    	    	case UTCTime:
+    	    	case UID:
+    	    	case OBJECT:
+    	    	case RELATIVE_OID:
+    	    	case T__163:
     	    		{
     	    	    alt39 = 3;
     	    	    }
@@ -833,9 +833,9 @@ public partial class asn1Parser : Parser
 
     	    	        	stream_type.Add(type75.Tree);
     	    	        	char_literal76 = (IToken)input.LT(1);
-    	    	        	// Token 168 separates the type from its value in the type ':' value
+    	    	        	// ':' (T__168) separates the type from its value in the type ':' value
     	    	        	// alternative.
-    	    	        	Match(input,168,FOLLOW_168_in_exceptionSpec3234);  
+    	    	        	Match(input,T__168,FOLLOW_168_in_exceptionSpec3234);  
     	    	        	stream_168.Add(char_literal76);
 
     	    	        	PushFollow(FOLLOW_value_in_exceptionSpec3236);

@@ -38,7 +38,7 @@ public partial class asn1Parser : Parser
             // The first alternative is chosen from the set of tokens that can begin an
             // intersectionSet. Only ALL selects the second alternative, so a token that can start
             // a constraint must be added to this set, or the token is rejected here.
-            if ( (LA16_0 == L_BRACKET || (LA16_0 >= L_PAREN && LA16_0 <= INT) || LA16_0 == FROM || (LA16_0 >= SIZE && LA16_0 <= BIT) || (LA16_0 >= BOOLEAN && LA16_0 <= ENUMERATED) || (LA16_0 >= INTEGER && LA16_0 <= SET) || (LA16_0 >= OCTET && LA16_0 <= FloatingPointLiteral) || LA16_0 == MIN || (LA16_0 >= INCLUDES && LA16_0 <= WITH) || (LA16_0 >= PATTERN && LA16_0 <= OBJECT) || LA16_0 == RELATIVE_OID || LA16_0 == 163) )
+            if ( (LA16_0 == L_BRACKET || (LA16_0 >= L_PAREN && LA16_0 <= INT) || LA16_0 == FROM || (LA16_0 >= SIZE && LA16_0 <= BIT) || (LA16_0 >= BOOLEAN && LA16_0 <= ENUMERATED) || (LA16_0 >= INTEGER && LA16_0 <= SET) || (LA16_0 >= OCTET && LA16_0 <= FloatingPointLiteral) || LA16_0 == MIN || (LA16_0 >= INCLUDES && LA16_0 <= WITH) || (LA16_0 >= PATTERN && LA16_0 <= OBJECT) || LA16_0 == RELATIVE_OID || LA16_0 == T__163) )
             {
                 alt16 = 1;
             }
@@ -430,49 +430,47 @@ public partial class asn1Parser : Parser
         try 
     	{
             int alt19 = 7;
-            // The alternative is chosen from the first token alone, except for token 151. The
-            // numeric cases list token types by value, so they must be renumbered when the token
-            // vocabulary changes.
+            // The alternative is chosen from the first token alone, except for LID.
             switch ( input.LA(1) ) 
             {
-            // Token types 128 to 132 always start a value-range expression, in the same way as the
+            // BitStringLiteral to StringLiteral always start a value-range expression, in the same way as the
             // literal tokens accepted by lowerEndValue.
-            case 128:
-            case 129:
-            case 130:
-            case 131:
-            case 132:
+            case BitStringLiteral:
+            case OctectStringLiteral:
+            case TRUE:
+            case FALSE:
+            case StringLiteral:
                 {
                 alt19 = 1;
                 }
                 break;
-            case 74:
-            case 77:
-            case 98:
-            case 133:
-            case 134:
-            case 135:
-            case 143:
+            case L_BRACKET:
+            case INT:
+            case NULL:
+            case PLUS_INFINITY:
+            case MINUS_INFINITY:
+            case FloatingPointLiteral:
+            case MIN:
                 {
                 alt19 = 1;
                 }
                 break;
-            case 151:
+            case LID:
                 {
-                // Token 151 can start either a value-range or a subtype expression, so this is the
+                // LID can start either a value-range or a subtype expression, so this is the
                 // only branch of the choice that needs more than one token of lookahead.
                 int LA19_3 = input.LA(2);
 
-                // After token 151, a second token of 78, 91, UnionMark through DOUBLE_DOT, 168 or
-                // 169 means the 151 token starts a value that is a range end or a whole
+                // After LID, a second token of R_PAREN, COMMA, UnionMark through DOUBLE_DOT, ':' or
+                // '!' means the LID starts a value that is a range end or a whole
                 // constraint, so the value-range branch is taken without looking further.
-                if ( (LA19_3 == 78 || LA19_3 == 91 || (LA19_3 >= UnionMark && LA19_3 <= DOUBLE_DOT) || (LA19_3 >= 168 && LA19_3 <= 169)) )
+                if ( (LA19_3 == R_PAREN || LA19_3 == COMMA || (LA19_3 >= UnionMark && LA19_3 <= DOUBLE_DOT) || (LA19_3 >= T__168 && LA19_3 <= T__169)) )
                 {
                     alt19 = 1;
                 }
-                else if ( (LA19_3 == 165) )
+                else if ( (LA19_3 == T__165) )
                 {
-                    // When token 165 follows token 151, two tokens are not enough to decide, so a
+                    // When '<' follows LID, two tokens are not enough to decide, so a
                     // third token is read: DOUBLE_DOT makes it a range, and a type keyword or
                     // identifier makes it a subtype expression.
                     int LA19_4 = input.LA(3);
@@ -481,7 +479,7 @@ public partial class asn1Parser : Parser
                     {
                         alt19 = 1;
                     }
-                    else if ( ((LA19_4 >= NULL && LA19_4 <= BIT) || (LA19_4 >= BOOLEAN && LA19_4 <= ENUMERATED) || (LA19_4 >= INTEGER && LA19_4 <= SET) || (LA19_4 >= OCTET && LA19_4 <= UID) || (LA19_4 >= LID && LA19_4 <= OBJECT) || LA19_4 == RELATIVE_OID || LA19_4 == 163) )
+                    else if ( ((LA19_4 >= NULL && LA19_4 <= BIT) || (LA19_4 >= BOOLEAN && LA19_4 <= ENUMERATED) || (LA19_4 >= INTEGER && LA19_4 <= SET) || (LA19_4 >= OCTET && LA19_4 <= UID) || (LA19_4 >= LID && LA19_4 <= OBJECT) || LA19_4 == RELATIVE_OID || LA19_4 == T__163) )
                     {
                         alt19 = 2;
                     }
@@ -504,60 +502,60 @@ public partial class asn1Parser : Parser
                 break;
             // Type keywords and identifiers, with no value syntax before them, start a subtype
             // expression.
-            case 99:
-            case 101:
-            case 102:
-            case 104:
-            case 105:
-            case 106:
-            case 107:
-            case 108:
-            case 113:
-            case 114:
-            case 115:
-            case 116:
-            case 117:
-            case 118:
-            case 119:
-            case 120:
-            case 121:
-            case 122:
-            case 123:
-            case 124:
-            case 125:
-            case 126:
-            case 127:
-            case 145:
-            case 152:
-            case 154:
-            case 163:
+            case BIT:
+            case BOOLEAN:
+            case ENUMERATED:
+            case INTEGER:
+            case REAL:
+            case CHOICE:
+            case SEQUENCE:
+            case SET:
+            case OCTET:
+            case NumericString:
+            case PrintableString:
+            case VisibleString:
+            case IA5String:
+            case TeletexString:
+            case VideotexString:
+            case GraphicString:
+            case GeneralString:
+            case UniversalString:
+            case BMPString:
+            case UTF8String:
+            case GeneralizedTime:
+            case UTCTime:
+            case UID:
+            case INCLUDES:
+            case OBJECT:
+            case RELATIVE_OID:
+            case T__163:
                 {
                 alt19 = 2;
                 }
                 break;
-            case 97:
+            case SIZE:
                 {
                 alt19 = 3;
                 }
                 break;
-            case 93:
+            case FROM:
                 {
                 alt19 = 4;
                 }
                 break;
-            case 146:
+            case WITH:
                 {
                 alt19 = 5;
                 }
                 break;
-            case 150:
+            case PATTERN:
                 {
                 alt19 = 6;
                 }
                 break;
             // A parenthesized union is a nested constraint. After the rewrite only the inner
             // unionSet tree is kept, so the parentheses leave no node behind.
-            case 76:
+            case L_PAREN:
                 {
                 alt19 = 7;
                 }
@@ -729,9 +727,9 @@ public partial class asn1Parser : Parser
             	int LA23_0 = input.LA(1);
             	
             	// The upper part of a range is optional: it is parsed only when the next token is
-            	// DOUBLE_DOT or 165. Otherwise the tree holds just the lower value, so a single
+            	// DOUBLE_DOT or '<'. Otherwise the tree holds just the lower value, so a single
             	// value is a range with no MAX_VAL_PRESENT child.
-            	if ( (LA23_0 == DOUBLE_DOT || LA23_0 == 165) )
+            	if ( (LA23_0 == DOUBLE_DOT || LA23_0 == T__165) )
             	{
             	    alt23 = 1;
             	}
@@ -739,13 +737,13 @@ public partial class asn1Parser : Parser
             	{
             	    case 1 :
             	        {
-            	        	// Token 165 before DOUBLE_DOT marks the lower bound as written with
+            	        	// '<' (T__165) before DOUBLE_DOT marks the lower bound as written with
             	        	// the inclusion marker. It is stored in minIncl, and minIncl stays
             	        	// null when the marker is absent.
             	        	int alt21 = 2;
             	        	int LA21_0 = input.LA(1);
             	        	
-            	        	if ( (LA21_0 == 165) )
+            	        	if ( (LA21_0 == T__165) )
             	        	{
             	        	    alt21 = 1;
             	        	}
@@ -754,7 +752,7 @@ public partial class asn1Parser : Parser
             	        	    case 1 :
             	        	        {
             	        	        	minIncl=(IToken)input.LT(1);
-            	        	        	Match(input,165,FOLLOW_165_in_valueRangeExpression3521); 
+            	        	        	Match(input,T__165,FOLLOW_165_in_valueRangeExpression3521); 
             	        	        	stream_165.Add(minIncl);
             	        	        	
             	        	        
@@ -768,13 +766,13 @@ public partial class asn1Parser : Parser
             	        	Match(input,DOUBLE_DOT,FOLLOW_DOUBLE_DOT_in_valueRangeExpression3525); 
             	        	stream_DOUBLE_DOT.Add(DOUBLE_DOT48);
             	        	
-            	        	// Token 165 after DOUBLE_DOT does the same for the upper bound. Both
+            	        	// '<' after DOUBLE_DOT does the same for the upper bound. Both
             	        	// markers go into the same stream_165, so later stages tell them apart
             	        	// only through minIncl and maxIncl.
             	        	int alt22 = 2;
             	        	int LA22_0 = input.LA(1);
             	        	
-            	        	if ( (LA22_0 == 165) )
+            	        	if ( (LA22_0 == T__165) )
             	        	{
             	        	    alt22 = 1;
             	        	}
@@ -783,7 +781,7 @@ public partial class asn1Parser : Parser
             	        	    case 1 :
             	        	        {
             	        	        	maxIncl=(IToken)input.LT(1);
-            	        	        	Match(input,165,FOLLOW_165_in_valueRangeExpression3530); 
+            	        	        	Match(input,T__165,FOLLOW_165_in_valueRangeExpression3530); 
             	        	        	stream_165.Add(maxIncl);
             	        	        	
             	        	        
@@ -909,9 +907,9 @@ public partial class asn1Parser : Parser
             int alt24 = 2;
             int LA24_0 = input.LA(1);
             
-            // A literal, an identifier (LID) or tokens 74, 77 or 98 start a value. MIN stands
+            // A literal, an identifier (LID) L_BRACKET, INT or NULL start a value. MIN stands
             // alone as an open lower bound and is kept as its own token node.
-            if ( (LA24_0 == LID || (LA24_0 >= BitStringLiteral && LA24_0 <= FloatingPointLiteral) || LA24_0 == 74 || LA24_0 == 77 || LA24_0 == 98) )
+            if ( (LA24_0 == LID || (LA24_0 >= BitStringLiteral && LA24_0 <= FloatingPointLiteral) || LA24_0 == L_BRACKET || LA24_0 == INT || LA24_0 == NULL) )
             {
                 alt24 = 1;
             }
@@ -992,7 +990,7 @@ public partial class asn1Parser : Parser
             
             // The same tokens that start a value in lowerEndValue start one here. MAX stands
             // alone as an open upper bound and is kept as its own token node.
-            if ( (LA25_0 == LID || (LA25_0 >= BitStringLiteral && LA25_0 <= FloatingPointLiteral) || LA25_0 == 74 || LA25_0 == 77 || LA25_0 == 98) )
+            if ( (LA25_0 == LID || (LA25_0 >= BitStringLiteral && LA25_0 <= FloatingPointLiteral) || LA25_0 == L_BRACKET || LA25_0 == INT || LA25_0 == NULL) )
             {
                 alt25 = 1;
             }

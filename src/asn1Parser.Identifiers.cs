@@ -234,7 +234,7 @@ public partial class asn1Parser : Parser {
             	stream_INT.Add(INT146);
 
             	char_literal147 = input.LT(1);
-            	Match(input,168,FOLLOW_168_in_versionNumber3936);
+            	Match(input,T__168,FOLLOW_168_in_versionNumber3936);
             	stream_168.Add(char_literal147);
 
 

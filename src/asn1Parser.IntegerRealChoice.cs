@@ -770,8 +770,8 @@ public partial class asn1Parser : Parser {
     	    	int alt15 = 2;
     	    	int LA15_0 = input.LA(1);
 
-    	    	// The exception spec is entered only when the next token has type 169.
-    	    	if ( (LA15_0 == 169) )
+    	    	// The exception spec is entered only when the next token is '!' (T__169).
+    	    	if ( (LA15_0 == T__169) )
     	    	{
     	    	    alt15 = 1;
     	    	}
@@ -796,13 +796,13 @@ public partial class asn1Parser : Parser {
     	    	int LA16_0 = input.LA(1);
 
     	    	// A comma here is ambiguous: it can start extension alternatives or the closing ",
-    	    	// ...". Two tokens of lookahead settle it. The second token must be LID or type
-    	    	// 166 to enter choiceListExtension.
+    	    	// ...". Two tokens of lookahead settle it. The second token must be LID or '[['
+    	    	// (T__166) to enter choiceListExtension.
     	    	if ( (LA16_0 == COMMA) )
     	    	{
     	    	    int LA16_1 = input.LA(2);
 
-    	    	    if ( (LA16_1 == LID || LA16_1 == 166) )
+    	    	    if ( (LA16_1 == LID || LA16_1 == T__166) )
     	    	    {
     	    	        alt16 = 1;
     	    	    }

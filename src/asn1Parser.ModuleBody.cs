@@ -84,7 +84,7 @@ public partial class asn1Parser : Parser
             		;	// Stops C# compiler whinging that label 'loop2' has no statements
 
             	SEMI_COL3 = input.LT(1);
-            	Match(input,162,FOLLOW_162_in_imports667);  
+            	Match(input,T__162,FOLLOW_162_in_imports667);  
             	stream_SEMI_COL.Add(SEMI_COL3);
 
 
@@ -434,7 +434,7 @@ public partial class asn1Parser : Parser
                 {
                     alt11 = 1;
                 }
-                else if ( LA11_1 == UID || LA11_1 == LID || LA11_1 == 162 )
+                else if ( LA11_1 == UID || LA11_1 == LID || LA11_1 == T__162 )
                 {
                     alt11 = 2;
                 }
@@ -468,7 +468,7 @@ public partial class asn1Parser : Parser
                     	stream_ALL.Add(ALL1);
 
                     	SEMI_COL2 = input.LT(1);
-                    	Match(input,162,FOLLOW_162_in_exports593);  
+                    	Match(input,T__162,FOLLOW_162_in_exports593);  
                     	stream_SEMI_COL.Add(SEMI_COL2);
 
 
@@ -632,7 +632,7 @@ public partial class asn1Parser : Parser
                     	}
 
                     	SEMI_COL7 = input.LT(1);
-                    	Match(input,162,FOLLOW_162_in_exports631);  
+                    	Match(input,T__162,FOLLOW_162_in_exports631);  
                     	stream_SEMI_COL.Add(SEMI_COL7);
 
 
@@ -766,10 +766,9 @@ public partial class asn1Parser : Parser
             	{
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
-            	    // The root node's type is the literal 6, built from the ASSIG_OP token so it
-            	    // keeps that token's text and position while receiving a different type;
-            	    // changing the token numbering in the grammar would silently break this.
-            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(6, ASSIG_OP13), root_1);
+            	    // The root node's type is VAL_ASSIG, built from the ASSIG_OP token so it
+            	    // keeps that token's text and position while receiving a different type.
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VAL_ASSIG, ASSIG_OP13), root_1);
 
             	    adaptor.AddChild(root_1, stream_valuereference.Next());
             	    adaptor.AddChild(root_1, stream_type.Next());
@@ -849,9 +848,9 @@ public partial class asn1Parser : Parser
             	{
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
-            	    // The literal 5 is used here as the type assignment root, built the same way
+            	    // TYPE_ASSIG is used here as the type assignment root, built the same way
             	    // as in valueAssigment; the type reference and type become children 0 and 1.
-            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(5, ASSIG_OP17), root_1);
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(TYPE_ASSIG, ASSIG_OP17), root_1);
 
             	    adaptor.AddChild(root_1, stream_typereference.Next());
             	    adaptor.AddChild(root_1, stream_type.Next());

@@ -106,7 +106,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	    // rule. If a token that starts a type is missing here, "OF name SomeType"
     	    	    // fails at that type. If an extra token is listed, a type that starts with LID
     	    	    // gets wrongly split into a name and a type.
-    	    	    if ( ((LA15_1 >= NULL && LA15_1 <= BIT) || (LA15_1 >= BOOLEAN && LA15_1 <= ENUMERATED) || (LA15_1 >= INTEGER && LA15_1 <= SET) || (LA15_1 >= OCTET && LA15_1 <= UID) || (LA15_1 >= LID && LA15_1 <= OBJECT) || LA15_1 == RELATIVE_OID || LA15_1 == 163) )
+    	    	    if ( ((LA15_1 >= NULL && LA15_1 <= BIT) || (LA15_1 >= BOOLEAN && LA15_1 <= ENUMERATED) || (LA15_1 >= INTEGER && LA15_1 <= SET) || (LA15_1 >= OCTET && LA15_1 <= UID) || (LA15_1 >= LID && LA15_1 <= OBJECT) || LA15_1 == RELATIVE_OID || LA15_1 == T__163) )
     	    	    {
     	    	        alt15 = 1;
     	    	    }
@@ -315,7 +315,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	    
     	    	    // This must match the start set of the type rule and the identical test in
     	    	    // sequenceOfType.
-    	    	    if ( ((LA17_1 >= NULL && LA17_1 <= BIT) || (LA17_1 >= BOOLEAN && LA17_1 <= ENUMERATED) || (LA17_1 >= INTEGER && LA17_1 <= SET) || (LA17_1 >= OCTET && LA17_1 <= UID) || (LA17_1 >= LID && LA17_1 <= OBJECT) || LA17_1 == RELATIVE_OID || LA17_1 == 163) )
+    	    	    if ( ((LA17_1 >= NULL && LA17_1 <= BIT) || (LA17_1 >= BOOLEAN && LA17_1 <= ENUMERATED) || (LA17_1 >= INTEGER && LA17_1 <= SET) || (LA17_1 >= OCTET && LA17_1 <= UID) || (LA17_1 >= LID && LA17_1 <= OBJECT) || LA17_1 == RELATIVE_OID || LA17_1 == T__163) )
     	    	    {
     	    	        alt17 = 1;
     	    	    }
@@ -462,77 +462,75 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	{
     	    // asn1.g:391:9: ( OCTET STRING -> OCTECT_STING | NumericString | PrintableString | VisibleString | IA5String | TeletexString | VideotexString | GraphicString | GeneralString | UniversalString | BMPString | UTF8String | GeneralizedTime | UTCTime )
     	    int alt18 = 14;
-    	    // A single token of lookahead picks the alternative. The numeric case labels must line
-    	    // up with the token type constants used by the Match calls below; alternative n
-    	    // corresponds to case 112+n.
+    	    // A single token of lookahead picks the alternative.
     	    switch ( input.LA(1) ) 
     	    {
-    	    case 113:
+    	    case OCTET:
     	    	{
     	        alt18 = 1;
     	        }
     	        break;
-    	    case 114:
+    	    case NumericString:
     	    	{
     	        alt18 = 2;
     	        }
     	        break;
-    	    case 115:
+    	    case PrintableString:
     	    	{
     	        alt18 = 3;
     	        }
     	        break;
-    	    case 116:
+    	    case VisibleString:
     	    	{
     	        alt18 = 4;
     	        }
     	        break;
-    	    case 117:
+    	    case IA5String:
     	    	{
     	        alt18 = 5;
     	        }
     	        break;
-    	    case 118:
+    	    case TeletexString:
     	    	{
     	        alt18 = 6;
     	        }
     	        break;
-    	    case 119:
+    	    case VideotexString:
     	    	{
     	        alt18 = 7;
     	        }
     	        break;
-    	    case 120:
+    	    case GraphicString:
     	    	{
     	        alt18 = 8;
     	        }
     	        break;
-    	    case 121:
+    	    case GeneralString:
     	    	{
     	        alt18 = 9;
     	        }
     	        break;
-    	    case 122:
+    	    case UniversalString:
     	    	{
     	        alt18 = 10;
     	        }
     	        break;
-    	    case 123:
+    	    case BMPString:
     	    	{
     	        alt18 = 11;
     	        }
     	        break;
-    	    case 124:
+    	    case UTF8String:
     	    	{
     	        alt18 = 12;
     	        }
     	        break;
-    	    case 125:
+    	    case GeneralizedTime:
     	    	{
     	        alt18 = 13;
     	        }
     	        break;
-    	    case 126:
+    	    case UTCTime:
     	    	{
     	        alt18 = 14;
     	        }
@@ -910,9 +908,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
 
         object char_literal63_tree=null;
-        // Token type 168 is the colon literal from the grammar. It has no symbolic name, so it is
-        // referred to by number here and in the Match call below.
-        RewriteRuleTokenStream stream_168 = new RewriteRuleTokenStream(adaptor,"token 168");
+                RewriteRuleTokenStream stream_168 = new RewriteRuleTokenStream(adaptor,"token 168");
         RewriteRuleSubtreeStream stream_value = new RewriteRuleSubtreeStream(adaptor,"rule value");
         RewriteRuleSubtreeStream stream_identifier = new RewriteRuleSubtreeStream(adaptor,"rule identifier");
         try 
@@ -926,7 +922,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
     	    	stream_identifier.Add(identifier62.Tree);
     	    	char_literal63 = (Antlr.Runtime.IToken)input.LT(1);
-    	    	Match(input,168,FOLLOW_168_in_choiceValue2625); 
+    	    	Match(input,T__168,FOLLOW_168_in_choiceValue2625); 
     	    	stream_168.Add(char_literal63);
 
     	    	PushFollow(FOLLOW_value_in_choiceValue2627);

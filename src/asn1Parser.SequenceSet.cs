@@ -136,10 +136,10 @@ public partial class asn1Parser : Parser
             	        int LA42_1 = input.LA(2);
 
             	        // The loop continues only when the comma is followed by an identifier or
-            	        // token 166 (the '[[' opener). Any other comma is left unconsumed for the
+            	        // '[[' (T__166). Any other comma is left unconsumed for the
             	        // calling rule, so the list stops cleanly before whatever follows the
             	        // comma. A single token of lookahead could not make this choice.
-            	        if ( (LA42_1 == LID || LA42_1 == 166) )
+            	        if ( (LA42_1 == LID || LA42_1 == T__166) )
             	        {
             	            alt42 = 1;
             	        }
@@ -256,10 +256,10 @@ public partial class asn1Parser : Parser
             int alt44 = 2;
             int LA44_0 = input.LA(1);
 
-            // Token 166 ('[[') starts a bracketed extension group, and LID starts a plain choice
+            // '[[' (T__166) starts a bracketed extension group, and LID starts a plain choice
             // item. Any other token has no valid parse here, so NoViableAltException is thrown and
             // handled by the catch below.
-            if ( (LA44_0 == 166) )
+            if ( (LA44_0 == T__166) )
             {
                 alt44 = 1;
             }
@@ -280,7 +280,7 @@ public partial class asn1Parser : Parser
                     // a= '[[' ( versionNumber )? choiceItemsList ']]'
                     {
                     	a=(IToken)input.LT(1);
-                    	Match(input,166,FOLLOW_166_in_extensionAdditionAlternative1984); 
+                    	Match(input,T__166,FOLLOW_166_in_extensionAdditionAlternative1984); 
                     	stream_166.Add(a);
 
                     	// ( versionNumber )?
@@ -314,9 +314,9 @@ public partial class asn1Parser : Parser
 
                     	stream_choiceItemsList.Add(choiceItemsList177.Tree);
                     	string_literal176=(IToken)input.LT(1);
-                    	// Token 167 is the closing ']]'. It is matched only to check the syntax
+                    	// ']]' (T__167) closes the group. It is matched only to check the syntax
                     	// and does not appear in the rewritten tree.
-                    	Match(input,167,FOLLOW_167_in_extensionAdditionAlternative1991); 
+                    	Match(input,T__167,FOLLOW_167_in_extensionAdditionAlternative1991); 
                     	stream_167.Add(string_literal176);
 
 
@@ -856,8 +856,8 @@ public partial class asn1Parser : Parser
             	int alt49 = 2;
             	int LA49_0 = input.LA(1);
 
-            	// Token 169 is '!', the only token that starts an exception spec.
-            	if ( (LA49_0 == 169) )
+            	// '!' (T__169) is the only token that starts an exception spec.
+            	if ( (LA49_0 == T__169) )
             	{
             	    alt49 = 1;
             	}
@@ -881,12 +881,12 @@ public partial class asn1Parser : Parser
             	int LA50_0 = input.LA(1);
 
             	// A comma here either starts the extension additions or the closing ", ...".
-            	// The token after it decides: LID, COMPONENTS or 166 ('[[') start an addition.
+            	// The token after it decides: LID, COMPONENTS or '[[' start an addition.
             	if ( (LA50_0 == COMMA) )
             	{
             	    int LA50_1 = input.LA(2);
 
-            	    if ( (LA50_1 == COMPONENTS || LA50_1 == LID || LA50_1 == 166) )
+            	    if ( (LA50_1 == COMPONENTS || LA50_1 == LID || LA50_1 == T__166) )
             	    {
             	        alt50 = 1;
             	    }
@@ -1423,7 +1423,7 @@ public partial class asn1Parser : Parser
 
             	        // The loop continues only when the comma is followed by a component
             	        // (LID, COMPONENTS) or a group ('[['). ", ..." ends the list.
-            	        if ( (LA56_1 == COMPONENTS || LA56_1 == LID || LA56_1 == 166) )
+            	        if ( (LA56_1 == COMPONENTS || LA56_1 == LID || LA56_1 == T__166) )
             	        {
             	            alt56 = 1;
             	        }
@@ -1528,7 +1528,7 @@ public partial class asn1Parser : Parser
             	{
             	    alt57 = 1;
             	}
-            	else if ( (LA57_0 == 166) )
+            	else if ( (LA57_0 == T__166) )
             	{
             	    alt57 = 2;
             	}
@@ -1613,8 +1613,8 @@ public partial class asn1Parser : Parser
     	{
             {
             	a=(IToken)input.LT(1);
-            	// Token 166 is the opening '[['.
-            	Match(input,166,FOLLOW_166_in_extensionAdditionGroup2374); 
+            	// '[[' (T__166) opens the group.
+            	Match(input,T__166,FOLLOW_166_in_extensionAdditionGroup2374); 
             	stream_166.Add(a);
 
             	// ( versionNumber )?
@@ -1647,9 +1647,9 @@ public partial class asn1Parser : Parser
 
             	stream_componentTypeList.Add(componentTypeList214.Tree);
             	string_literal215=(IToken)input.LT(1);
-            	// Token 167 is the closing ']]'; it is matched for syntax only and does not
+            	// ']]' (T__167) closes the group; it is matched for syntax only and does not
             	// appear in the tree.
-            	Match(input,167,FOLLOW_167_in_extensionAdditionGroup2381); 
+            	Match(input,T__167,FOLLOW_167_in_extensionAdditionGroup2381); 
             	stream_167.Add(string_literal215);
 
 

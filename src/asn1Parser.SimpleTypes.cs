@@ -40,7 +40,7 @@ public partial class asn1Parser : Parser {
             	// rewrite, after all parts have matched.
             	stream_identifier.Add(identifier14.Tree);
             	char_literal15 = input.LT(1);
-            	Match(input,165,FOLLOW_165_in_selectionType1402);  
+            	Match(input,T__165,FOLLOW_165_in_selectionType1402);  
             	stream_165.Add(char_literal15);
 
             	PushFollow(FOLLOW_type_in_selectionType1404);
@@ -658,7 +658,7 @@ public partial class asn1Parser : Parser {
 
             	        	// The exception spec is optional and is recognised only by the single
             	        	// lookahead token it begins with.
-            	        	if ( (LA10_0 == 169) )
+            	        	if ( (LA10_0 == T__169) )
             	        	{
             	        	    alt10 = 1;
             	        	}

@@ -101,9 +101,9 @@ public partial class asn1Parser : Parser
             	int alt189 = 2;
             	int LA189_0 = input.LA(1);
             	
-            	// The tag is optional and is taken only when the lookahead is token type 163. For
+            	// The tag is optional and is taken only when the lookahead is '[' (T__163). For
             	// every other token, alt189 stays 2 and no tag is parsed.
-            	if ( (LA189_0 == 163) )
+            	if ( (LA189_0 == T__163) )
             	{
             	    alt189 = 1;
             	}
@@ -131,70 +131,70 @@ public partial class asn1Parser : Parser
             	}
 
             	int alt195 = 16;
-            	// Picks one of the 16 alternatives from the first token, after any tag. Only token
-            	// types 107 and 108 are ambiguous, so only they need a second token of lookahead.
+            	// Picks one of the 16 alternatives from the first token, after any tag. Only SEQUENCE
+            	// and SET are ambiguous, so only they need a second token of lookahead.
             	// Any token not listed raises NoViableAltException, which the catch below reports
             	// and recovers from.
             	switch ( input.LA(1) ) 
             	{
-            	case 98:
+            	case NULL:
             		{
             	    alt195 = 1;
             	    }
             	    break;
-            	case 99:
+            	case BIT:
             		{
             	    alt195 = 2;
             	    }
             	    break;
-            	case 101:
+            	case BOOLEAN:
             		{
             	    alt195 = 3;
             	    }
             	    break;
-            	case 102:
+            	case ENUMERATED:
             		{
             	    alt195 = 4;
             	    }
             	    break;
-            	case 104:
+            	case INTEGER:
             		{
             	    alt195 = 5;
             	    }
             	    break;
-            	case 105:
+            	case REAL:
             		{
             	    alt195 = 6;
             	    }
             	    break;
-            	case 113:
-            	case 114:
-            	case 115:
-            	case 116:
-            	case 117:
-            	case 118:
-            	case 119:
-            	case 120:
-            	case 121:
-            	case 122:
-            	case 123:
-            	case 124:
-            	case 125:
-            	case 126:
+            	case OCTET:
+            	case NumericString:
+            	case PrintableString:
+            	case VisibleString:
+            	case IA5String:
+            	case TeletexString:
+            	case VideotexString:
+            	case GraphicString:
+            	case GeneralString:
+            	case UniversalString:
+            	case BMPString:
+            	case UTF8String:
+            	case GeneralizedTime:
+            	case UTCTime:
             		{
-            	    // Any of the fourteen tokens 113 to 126 starts a stringType.
+            	    // Any of the fourteen tokens OCTET to UTCTime starts a stringType.
             	    alt195 = 7;
             	    }
             	    break;
-            	case 127:
+            	case UID:
             		{
             	    alt195 = 8;
             	    }
             	    break;
-            	case 107:
+            	case SEQUENCE:
             		{
-            	    // Token 107 begins both sequenceOfType and sequenceType. If the next token is
-            	    // L_BRACKET, the input is sequenceType (alternative 11). If it is 76, 97 or
+            	    // SEQUENCE begins both sequenceOfType and sequenceType. If the next token is
+            	    // L_BRACKET, the input is sequenceType (alternative 11). If it is L_PAREN, SIZE or
             	    // OF, the input is sequenceOfType (alternative 9). Any other second token
             	    // cannot be resolved, so the exception is thrown here.
             	    int LA195_9 = input.LA(2);
@@ -203,7 +203,7 @@ public partial class asn1Parser : Parser
             	    {
             	        alt195 = 11;
             	    }
-            	    else if ( (LA195_9 == 76 || LA195_9 == 97 || LA195_9 == OF) )
+            	    else if ( (LA195_9 == L_PAREN || LA195_9 == SIZE || LA195_9 == OF) )
             	    {
             	        alt195 = 9;
             	    }
@@ -216,22 +216,22 @@ public partial class asn1Parser : Parser
             	    }
             	    }
             	    break;
-            	case 106:
+            	case CHOICE:
             		{
             	    alt195 = 10;
             	    }
             	    break;
-            	case 108:
+            	case SET:
             		{
-            	    // Token 108 is split the same way as 107. L_BRACKET after it selects setType
-            	    // (alternative 12), and 76, 97 or OF selects setOfType (alternative 13).
+            	    // SET is split the same way as SEQUENCE. L_BRACKET after it selects setType
+            	    // (alternative 12), and L_PAREN, SIZE or OF selects setOfType (alternative 13).
             	    int LA195_11 = input.LA(2);
             	    
             	    if ( (LA195_11 == L_BRACKET) )
             	    {
             	        alt195 = 12;
             	    }
-            	    else if ( (LA195_11 == 76 || LA195_11 == 97 || LA195_11 == OF) )
+            	    else if ( (LA195_11 == L_PAREN || LA195_11 == SIZE || LA195_11 == OF) )
             	    {
             	        alt195 = 13;
             	    }
@@ -244,17 +244,17 @@ public partial class asn1Parser : Parser
             	    }
             	    }
             	    break;
-            	case 152:
+            	case OBJECT:
             		{
             	    alt195 = 14;
             	    }
             	    break;
-            	case 154:
+            	case RELATIVE_OID:
             		{
             	    alt195 = 15;
             	    }
             	    break;
-            	case 151:
+            	case LID:
             		{
             	    alt195 = 16;
             	    }

@@ -47,7 +47,7 @@ public partial class asn1Parser : Parser {
     	{
             {
             	openBracket = input.LT(1);
-            	Match(input,163,FOLLOW_163_in_typeTag827); 
+            	Match(input,T__163,FOLLOW_163_in_typeTag827); 
             	stream_163.Add(openBracket);
 
             	// The default of 4 matches no case below, so when the next token is not a class
@@ -152,7 +152,7 @@ public partial class asn1Parser : Parser {
             	}
 
             	closeBracket = input.LT(1);
-            	Match(input,164,FOLLOW_164_in_typeTag857); 
+            	Match(input,T__164,FOLLOW_164_in_typeTag857); 
             	stream_164.Add(closeBracket);
 
             	// The default of 3 makes the marker optional. Any token other than IMPLICIT or
@@ -208,8 +208,8 @@ public partial class asn1Parser : Parser {
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
             	    // The root node is built from the "[" token, so it takes its position from the
-            	    // opening bracket, with type 9 as its node type.
-            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(9, openBracket), root_1);
+            	    // opening bracket, with T_TAG as its node type.
+            	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(T_TAG, openBracket), root_1);
 
             	    // Children are added in the fixed order class, number, value reference,
             	    // marker. Code that walks the T_TAG node has to rely on that order and on any

@@ -124,17 +124,17 @@ public partial class asn1Parser : Parser {
                     alt11 = 8;
                     break;
                 case LID: {
-                        // An identifier alone is ambiguous. When token type 168 follows, it starts
+                        // An identifier alone is ambiguous. When ':' (T__168) follows, it starts
                         // a choice value. When a token that can end or continue an enclosing
                         // construct follows, the identifier is a value reference. Any other
                         // follower is a syntax error here, not a later one.
                         int LA11_9 = input.LA(2);
-                        if ( LA11_9 == 168 ) {
+                        if ( LA11_9 == T__168 ) {
                             alt11 = 15;
                         }
-                        else if ( LA11_9 == R_BRACKET || LA11_9 == 78 || LA11_9 == 88 || LA11_9 == COMMA || LA11_9 == 127 ||
+                        else if ( LA11_9 == R_BRACKET || LA11_9 == R_PAREN || LA11_9 == END || LA11_9 == COMMA || LA11_9 == UID ||
                                   (LA11_9 >= UnionMark && LA11_9 <= DOUBLE_DOT) ||
-                                  LA11_9 == LID || LA11_9 == 165 || LA11_9 == 167 || LA11_9 == 169 ) {
+                                  LA11_9 == LID || LA11_9 == T__165 || LA11_9 == T__167 || LA11_9 == T__169 ) {
                             alt11 = 9;
                         }
                         else {
@@ -171,15 +171,15 @@ public partial class asn1Parser : Parser {
                             case LID:
                                 {
                                     // With an identifier after the bracket, the third token
-                                    // decides. A closing bracket or token types 76 and 127
-                                    // continue an object identifier. A comma or token type 168
+                                    // decides. A closing bracket, L_PAREN or UID
+                                    // continue an object identifier. A comma or ':'
                                     // makes the identifier a single value inside a plain list. A
                                     // literal or nested bracket makes it the name of a named
                                     // value.
                                     switch ( input.LA(3) ) {
                                         case R_BRACKET:
-                                        case 76:
-                                        case 127:
+                                        case L_PAREN:
+                                        case UID:
                                             {
                                                 alt11 = 14;
                                                 break;
@@ -195,7 +195,7 @@ public partial class asn1Parser : Parser {
                                                     case R_BRACKET:
                                                     case INT:
                                                     case LID:
-                                                    case 127:
+                                                    case UID:
                                                         {
                                                             alt11 = 14;
                                                             break;
@@ -217,20 +217,20 @@ public partial class asn1Parser : Parser {
                                                 // Two identifiers in a row can be two object
                                                 // identifier components or a name followed by a
                                                 // reference value. The fourth token decides: a comma
-                                                // or token type 168 ends a named value, anything
+                                                // or ':' ends a named value, anything
                                                 // else listed here continues the object identifier.
                                                 switch ( input.LA(4) ) {
                                                     case R_BRACKET:
-                                                    case 76:
+                                                    case L_PAREN:
                                                     case INT:
                                                     case LID:
-                                                    case 127:
+                                                    case UID:
                                                         {
                                                             alt11 = 14;
                                                             break;
                                                         }
                                                     case COMMA:
-                                                    case 168:
+                                                    case T__168:
                                                         {
                                                             alt11 = 16;
                                                             break;
@@ -244,7 +244,7 @@ public partial class asn1Parser : Parser {
                                                 break;
                                             }
                                         case COMMA:
-                                        case 168:
+                                        case T__168:
                                             {
                                                 alt11 = 17;
                                                 break;
@@ -281,7 +281,7 @@ public partial class asn1Parser : Parser {
                                         case R_BRACKET:
                                         case INT:
                                         case LID:
-                                        case 127:
+                                        case UID:
                                             {
                                                 alt11 = 14;
                                                 break;
@@ -300,7 +300,7 @@ public partial class asn1Parser : Parser {
 
                                 }
                                 break;
-                            case 127:
+                            case UID:
                                 {
                                     alt11 = 14;
                                     break;
@@ -631,9 +631,9 @@ public partial class asn1Parser : Parser {
                         int alt3 = 2;
                         int LA3_0 = input.LA(1);
                         // The loop accepts only tokens that can start a component: an integer, an
-                        // identifier or token type 127. Anything else ends the list, and the
+                        // identifier or UID. Anything else ends the list, and the
                         // closing bracket must follow.
-                        if ( LA3_0 == INT || LA3_0 == 127 || LA3_0 == LID ) {
+                        if ( LA3_0 == INT || LA3_0 == UID || LA3_0 == LID ) {
                             alt3 = 1;
                         }
 

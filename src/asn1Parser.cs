@@ -857,9 +857,9 @@ public partial class asn1Parser : Parser
             	    {
             	    object root_1 = adaptor.GetNilNode();
             	    // The module node reuses the DEFINITIONS token for its text and position but
-            	    // is given token type 4. Code that walks the tree identifies a module by that
+            	    // is given token type MODULE_DEF. Code that walks the tree identifies a module by that
             	    // type, not by the DEFINITIONS token type.
-            	    root_1 = adaptor.BecomeRoot(adaptor.Create(4, DEFINITIONS12), root_1);
+            	    root_1 = adaptor.BecomeRoot(adaptor.Create(MODULE_DEF, DEFINITIONS12), root_1);
 
             	    // Next is called without a HasNext check because modulereference is mandatory
             	    // and was added exactly once above. An empty stream here would throw rather
