@@ -1,4 +1,3 @@
-using System.Collections;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
@@ -56,32 +55,32 @@ public partial class asn1Parser : Parser {
         asn1Parser.value_return value40 = null;
 
 
-        object BitStringLiteral10_token = null;
-        object OctectStringLiteral11_token = null;
-        object TRUE12_token = null;
-        object FALSE13_token = null;
-        object StringLiteral14_token = null;
-        object NULL15_token = null;
-        object PLUS_INFINITY16_token = null;
-        object MINUS_INFINITY17_token = null;
-        object INT19_token = null;
-        object FloatingPointLiteral20_token = null;
-        object a_token = null;
-        object MANTISSA21_token = null;
-        object mant_token = null;
-        object COMMA22_token = null;
-        object BASE23_token = null;
-        object bas_token = null;
-        object COMMA24_token = null;
-        object EXPONENT25_token = null;
-        object exp_token = null;
-        object R_BRACKET26_token = null;
-        object R_BRACKET27_token = null;
-        object R_BRACKET28_token = null;
-        object COMMA33_token = null;
-        object R_BRACKET34_token = null;
-        object COMMA36_token = null;
-        object R_BRACKET37_token = null;
+        object BitStringLiteral10_tree = null;
+        object OctectStringLiteral11_tree = null;
+        object TRUE12_tree = null;
+        object FALSE13_tree = null;
+        object StringLiteral14_tree = null;
+        object NULL15_tree = null;
+        object PLUS_INFINITY16_tree = null;
+        object MINUS_INFINITY17_tree = null;
+        object INT19_tree = null;
+        object FloatingPointLiteral20_tree = null;
+        object a_tree = null;
+        object MANTISSA21_tree = null;
+        object mant_tree = null;
+        object COMMA22_tree = null;
+        object BASE23_tree = null;
+        object bas_tree = null;
+        object COMMA24_tree = null;
+        object EXPONENT25_tree = null;
+        object exp_tree = null;
+        object R_BRACKET26_tree = null;
+        object R_BRACKET27_tree = null;
+        object R_BRACKET28_tree = null;
+        object COMMA33_tree = null;
+        object R_BRACKET34_tree = null;
+        object COMMA36_tree = null;
+        object R_BRACKET37_tree = null;
         RewriteRuleTokenStream stream_BASE = new RewriteRuleTokenStream(adaptor, "token BASE");
         RewriteRuleTokenStream stream_MANTISSA = new RewriteRuleTokenStream(adaptor, "token MANTISSA");
         RewriteRuleTokenStream stream_EXPONENT = new RewriteRuleTokenStream(adaptor, "token EXPONENT");
@@ -347,8 +346,8 @@ public partial class asn1Parser : Parser {
 
                     BitStringLiteral10 = input.LT(1);
                     Match(input, BitStringLiteral, FOLLOW_BitStringLiteral_in_value2684); 
-                    BitStringLiteral10_token = (object)adaptor.Create(BitStringLiteral10);
-                    adaptor.AddChild(root_0, BitStringLiteral10_token);
+                    BitStringLiteral10_tree = (object)adaptor.Create(BitStringLiteral10);
+                    adaptor.AddChild(root_0, BitStringLiteral10_tree);
 
 
 
@@ -359,8 +358,8 @@ public partial class asn1Parser : Parser {
 
                     OctectStringLiteral11 = input.LT(1);
                     Match(input, OctectStringLiteral, FOLLOW_OctectStringLiteral_in_value2690); 
-                    OctectStringLiteral11_token = (object)adaptor.Create(OctectStringLiteral11);
-                    adaptor.AddChild(root_0, OctectStringLiteral11_token);
+                    OctectStringLiteral11_tree = (object)adaptor.Create(OctectStringLiteral11);
+                    adaptor.AddChild(root_0, OctectStringLiteral11_tree);
 
 
 
@@ -371,8 +370,8 @@ public partial class asn1Parser : Parser {
 
                     TRUE12 = input.LT(1);
                     Match(input, TRUE, FOLLOW_TRUE_in_value2695); 
-                    TRUE12_token = (object)adaptor.Create(TRUE12);
-                    adaptor.AddChild(root_0, TRUE12_token);
+                    TRUE12_tree = (object)adaptor.Create(TRUE12);
+                    adaptor.AddChild(root_0, TRUE12_tree);
 
 
 
@@ -383,8 +382,8 @@ public partial class asn1Parser : Parser {
 
                     FALSE13 = input.LT(1);
                     Match(input, FALSE, FOLLOW_FALSE_in_value2700); 
-                    FALSE13_token = (object)adaptor.Create(FALSE13);
-                    adaptor.AddChild(root_0, FALSE13_token);
+                    FALSE13_tree = (object)adaptor.Create(FALSE13);
+                    adaptor.AddChild(root_0, FALSE13_tree);
 
 
 
@@ -395,8 +394,8 @@ public partial class asn1Parser : Parser {
 
                     StringLiteral14 = input.LT(1);
                     Match(input, StringLiteral, FOLLOW_StringLiteral_in_value2705); 
-                    StringLiteral14_token = (object)adaptor.Create(StringLiteral14);
-                    adaptor.AddChild(root_0, StringLiteral14_token);
+                    StringLiteral14_tree = (object)adaptor.Create(StringLiteral14);
+                    adaptor.AddChild(root_0, StringLiteral14_tree);
 
 
 
@@ -407,8 +406,8 @@ public partial class asn1Parser : Parser {
 
                     NULL15 = input.LT(1);
                     Match(input, NULL, FOLLOW_NULL_in_value2710); 
-                    NULL15_token = (object)adaptor.Create(NULL15);
-                    adaptor.AddChild(root_0, NULL15_token);
+                    NULL15_tree = (object)adaptor.Create(NULL15);
+                    adaptor.AddChild(root_0, NULL15_tree);
 
 
 
@@ -419,8 +418,8 @@ public partial class asn1Parser : Parser {
 
                     PLUS_INFINITY16 = input.LT(1);
                     Match(input, PLUS_INFINITY, FOLLOW_PLUS_INFINITY_in_value2715); 
-                    PLUS_INFINITY16_token = (object)adaptor.Create(PLUS_INFINITY16);
-                    adaptor.AddChild(root_0, PLUS_INFINITY16_token);
+                    PLUS_INFINITY16_tree = (object)adaptor.Create(PLUS_INFINITY16);
+                    adaptor.AddChild(root_0, PLUS_INFINITY16_tree);
 
 
 
@@ -431,8 +430,8 @@ public partial class asn1Parser : Parser {
 
                     MINUS_INFINITY17 = input.LT(1);
                     Match(input, MINUS_INFINITY, FOLLOW_MINUS_INFINITY_in_value2722); 
-                    MINUS_INFINITY17_token = (object)adaptor.Create(MINUS_INFINITY17);
-                    adaptor.AddChild(root_0, MINUS_INFINITY17_token);
+                    MINUS_INFINITY17_tree = (object)adaptor.Create(MINUS_INFINITY17);
+                    adaptor.AddChild(root_0, MINUS_INFINITY17_tree);
 
 
 
@@ -450,7 +449,7 @@ public partial class asn1Parser : Parser {
                     // AST REWRITE
                     // elements:          val
                     // rule labels:       retval, val
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     // Subtree and token streams replay the already parsed children into the
                     // rewritten tree. Each labelled element is read once with Next, so a second
                     // read would throw on a single-element stream.
@@ -481,8 +480,8 @@ public partial class asn1Parser : Parser {
 
                     INT19 = input.LT(1);
                     Match(input, INT, FOLLOW_INT_in_value2754); 
-                    INT19_token = (object)adaptor.Create(INT19);
-                    adaptor.AddChild(root_0, INT19_token);
+                    INT19_tree = (object)adaptor.Create(INT19);
+                    adaptor.AddChild(root_0, INT19_tree);
 
 
 
@@ -493,8 +492,8 @@ public partial class asn1Parser : Parser {
 
                     FloatingPointLiteral20 = input.LT(1);
                     Match(input, FloatingPointLiteral, FOLLOW_FloatingPointLiteral_in_value2760); 
-                    FloatingPointLiteral20_token = (object)adaptor.Create(FloatingPointLiteral20);
-                    adaptor.AddChild(root_0, FloatingPointLiteral20_token);
+                    FloatingPointLiteral20_tree = (object)adaptor.Create(FloatingPointLiteral20);
+                    adaptor.AddChild(root_0, FloatingPointLiteral20_tree);
 
 
 
@@ -512,7 +511,7 @@ public partial class asn1Parser : Parser {
 
                     // AST REWRITE
                     // rule labels:       retval
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval != null ? retval.Tree : null);
 
                     root_0 = (object)adaptor.GetNilNode();
@@ -588,7 +587,7 @@ public partial class asn1Parser : Parser {
                     // elements:          exp, mant, bas
                     // token labels:      exp, mant, bas
                     // rule labels:       retval
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     RewriteRuleTokenStream stream_exp = new RewriteRuleTokenStream(adaptor, "token exp", exp);
                     RewriteRuleTokenStream stream_mant = new RewriteRuleTokenStream(adaptor, "token mant", mant);
                     RewriteRuleTokenStream stream_bas = new RewriteRuleTokenStream(adaptor, "token bas", bas);
@@ -661,7 +660,7 @@ public partial class asn1Parser : Parser {
                     // AST REWRITE
                     // elements:          objectIdentifierComponent
                     // rule labels:       retval
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval != null ? retval.Tree : null);
 
                     root_0 = (object)adaptor.GetNilNode();
@@ -747,7 +746,7 @@ public partial class asn1Parser : Parser {
                     // AST REWRITE
                     // elements:          namedValue
                     // rule labels:       retval
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval != null ? retval.Tree : null);
 
                     root_0 = (object)adaptor.GetNilNode();
@@ -818,7 +817,7 @@ public partial class asn1Parser : Parser {
                     // AST REWRITE
                     // elements:          value
                     // rule labels:       retval
-                    retval.tree = (object)root_0;
+                    retval.tree = root_0;
                     stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval != null ? retval.Tree : null);
 
                     root_0 = (object)adaptor.GetNilNode();
