@@ -1,6 +1,6 @@
 using Antlr.Runtime;
 
-public partial class asn1Parser : Antlr.Runtime.Parser {
+public partial class asn1Parser : Parser {
     // $ANTLR start "sequenceOfType"
     // asn1.g:150:1: sequenceOfType : SEQUENCE (s= sizeShortConstraint | c= constraint )? OF (t+= identifier )? t+= type -> ^( SEQUENCE_OF_TYPE $v ( sizeShortConstraint )? ( constraint )? ( identifier )? type ) ;
     public asn1Parser.sequenceOfType_return sequenceOfType() {
@@ -13,8 +13,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         retval.start = input.LT(1);
         object root_0 = null;
 
-        Antlr.Runtime.IToken v = null;
-        Antlr.Runtime.IToken OF37 = null;
+        IToken v = null;
+        IToken OF37 = null;
         asn1Parser.sizeShortConstraint_return s = default(asn1Parser.sizeShortConstraint_return);
 
         asn1Parser.constraint_return c = default(asn1Parser.constraint_return);
@@ -39,7 +39,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    {
     	    	// The SEQUENCE token is kept in v because the rewrite makes it the token of the
     	    	// SEQUENCE_OF_TYPE root, so the node carries the keyword's line and column.
-    	    	v = (Antlr.Runtime.IToken)input.LT(1);
+    	    	v = (IToken)input.LT(1);
     	    	Match(input,SEQUENCE,FOLLOW_SEQUENCE_in_sequenceOfType2399); 
     	    	stream_SEQUENCE.Add(v);
 
@@ -85,7 +85,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
     	    	}
 
-    	    	OF37 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	OF37 = (IToken)input.LT(1);
     	    	Match(input,OF,FOLLOW_OF_in_sequenceOfType2410); 
     	    	stream_OF.Add(OF37);
 
@@ -165,7 +165,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	        // The optional children are added in a fixed order: size constraint, then
     	    	        // constraint, then identifier. Code that walks the tree relies on this
     	    	        // order, and on the element type always being the last child.
-    	    	        adaptor.AddChild(root_1, (object)stream_sizeShortConstraint.Next());
+    	    	        adaptor.AddChild(root_1, stream_sizeShortConstraint.Next());
 
     	    	    }
     	    	    // Reset rewinds the stream so that the same optional element could be emitted
@@ -174,18 +174,18 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	    // asn1.g:152:58: ( constraint )?
     	    	    if ( stream_constraint.HasNext() )
     	    	    {
-    	    	        adaptor.AddChild(root_1, (object)stream_constraint.Next());
+    	    	        adaptor.AddChild(root_1, stream_constraint.Next());
 
     	    	    }
     	    	    stream_constraint.Reset();
     	    	    // asn1.g:152:70: ( identifier )?
     	    	    if ( stream_identifier.HasNext() )
     	    	    {
-    	    	        adaptor.AddChild(root_1, (object)stream_identifier.Next());
+    	    	        adaptor.AddChild(root_1, stream_identifier.Next());
 
     	    	    }
     	    	    stream_identifier.Reset();
-    	    	    adaptor.AddChild(root_1, (object)stream_type.Next());
+    	    	    adaptor.AddChild(root_1, stream_type.Next());
 
     	    	    adaptor.AddChild(root_0, root_1);
     	    	    }
@@ -199,12 +199,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// RulePostProcessing collapses the nil root into its single SEQUENCE_OF_TYPE
     	    	// child. This means callers receive that node directly, not a list.
     	    	retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    	    	adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    	    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	    }
 
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	// Errors do not propagate to the caller. Recover skips tokens to a resynchronisation
     	   	// point and the method still returns retval, so the caller must tolerate a null or
@@ -228,8 +228,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         retval.start = input.LT(1);
         object root_0 = null;
 
-        Antlr.Runtime.IToken v = null;
-        Antlr.Runtime.IToken OF41 = null;
+        IToken v = null;
+        IToken OF41 = null;
         asn1Parser.sizeShortConstraint_return s = default(asn1Parser.sizeShortConstraint_return);
 
         asn1Parser.constraint_return c = default(asn1Parser.constraint_return);
@@ -254,7 +254,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    {
     	    	// The SET token becomes the token of the SET_OF_TYPE root, which is how the node
     	    	// gets its source position.
-    	    	v = (Antlr.Runtime.IToken)input.LT(1);
+    	    	v = (IToken)input.LT(1);
     	    	Match(input,SET,FOLLOW_SET_in_setOfType2451); 
     	    	stream_SET.Add(v);
 
@@ -299,7 +299,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
     	    	}
 
-    	    	OF41 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	OF41 = (IToken)input.LT(1);
     	    	Match(input,OF,FOLLOW_OF_in_setOfType2462); 
     	    	stream_OF.Add(OF41);
 
@@ -367,25 +367,25 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	    // asn1.g:158:33: ( sizeShortConstraint )?
     	    	    if ( stream_sizeShortConstraint.HasNext() )
     	    	    {
-    	    	        adaptor.AddChild(root_1, (object)stream_sizeShortConstraint.Next());
+    	    	        adaptor.AddChild(root_1, stream_sizeShortConstraint.Next());
 
     	    	    }
     	    	    stream_sizeShortConstraint.Reset();
     	    	    // asn1.g:158:52: ( constraint )?
     	    	    if ( stream_constraint.HasNext() )
     	    	    {
-    	    	        adaptor.AddChild(root_1, (object)stream_constraint.Next());
+    	    	        adaptor.AddChild(root_1, stream_constraint.Next());
 
     	    	    }
     	    	    stream_constraint.Reset();
     	    	    // asn1.g:158:64: ( identifier )?
     	    	    if ( stream_identifier.HasNext() )
     	    	    {
-    	    	        adaptor.AddChild(root_1, (object)stream_identifier.Next());
+    	    	        adaptor.AddChild(root_1, stream_identifier.Next());
 
     	    	    }
     	    	    stream_identifier.Reset();
-    	    	    adaptor.AddChild(root_1, (object)stream_type.Next());
+    	    	    adaptor.AddChild(root_1, stream_type.Next());
 
     	    	    adaptor.AddChild(root_0, root_1);
     	    	    }
@@ -397,12 +397,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	// The nil root reduces to the SET_OF_TYPE node, and its token range spans from SET
     	    	// to the end of the type.
     	    	retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    	    	adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    	    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	    }
 
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	// This reports the error and resynchronises, returning a possibly partial result
     	   	// instead of throwing.
@@ -425,21 +425,21 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         retval.start = input.LT(1);
         object root_0 = null;
 
-        Antlr.Runtime.IToken OCTET43 = null;
-        Antlr.Runtime.IToken STRING44 = null;
-        Antlr.Runtime.IToken NumericString45 = null;
-        Antlr.Runtime.IToken PrintableString46 = null;
-        Antlr.Runtime.IToken VisibleString47 = null;
-        Antlr.Runtime.IToken IA5String48 = null;
-        Antlr.Runtime.IToken TeletexString49 = null;
-        Antlr.Runtime.IToken VideotexString50 = null;
-        Antlr.Runtime.IToken GraphicString51 = null;
-        Antlr.Runtime.IToken GeneralString52 = null;
-        Antlr.Runtime.IToken UniversalString53 = null;
-        Antlr.Runtime.IToken BMPString54 = null;
-        Antlr.Runtime.IToken UTF8String55 = null;
-        Antlr.Runtime.IToken GeneralizedTime56 = null;
-        Antlr.Runtime.IToken UTCTime57 = null;
+        IToken OCTET43 = null;
+        IToken STRING44 = null;
+        IToken NumericString45 = null;
+        IToken PrintableString46 = null;
+        IToken VisibleString47 = null;
+        IToken IA5String48 = null;
+        IToken TeletexString49 = null;
+        IToken VideotexString50 = null;
+        IToken GraphicString51 = null;
+        IToken GeneralString52 = null;
+        IToken UniversalString53 = null;
+        IToken BMPString54 = null;
+        IToken UTF8String55 = null;
+        IToken GeneralizedTime56 = null;
+        IToken UTCTime57 = null;
 
         object OCTET43_tree=null;
         object STRING44_tree=null;
@@ -551,11 +551,11 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	// OCTET must be followed directly by STRING. If STRING is missing, Match
     	            	// throws, and recovery happens in the catch.
-    	            	OCTET43 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	OCTET43 = (IToken)input.LT(1);
     	            	Match(input,OCTET,FOLLOW_OCTET_in_stringType2506); 
     	            	stream_OCTET.Add(OCTET43);
 
-    	            	STRING44 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	STRING44 = (IToken)input.LT(1);
     	            	Match(input,STRING,FOLLOW_STRING_in_stringType2508); 
     	            	stream_STRING.Add(STRING44);
 
@@ -590,7 +590,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            	// type.
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	NumericString45 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	NumericString45 = (IToken)input.LT(1);
     	            	Match(input,NumericString,FOLLOW_NumericString_in_stringType2516); 
     	            		NumericString45_tree = (object)adaptor.Create(NumericString45);
     	            		adaptor.AddChild(root_0, NumericString45_tree);
@@ -603,7 +603,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	PrintableString46 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	PrintableString46 = (IToken)input.LT(1);
     	            	Match(input,PrintableString,FOLLOW_PrintableString_in_stringType2520); 
     	            		PrintableString46_tree = (object)adaptor.Create(PrintableString46);
     	            		adaptor.AddChild(root_0, PrintableString46_tree);
@@ -616,7 +616,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	VisibleString47 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	VisibleString47 = (IToken)input.LT(1);
     	            	Match(input,VisibleString,FOLLOW_VisibleString_in_stringType2524); 
     	            		VisibleString47_tree = (object)adaptor.Create(VisibleString47);
     	            		adaptor.AddChild(root_0, VisibleString47_tree);
@@ -629,7 +629,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	IA5String48 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	IA5String48 = (IToken)input.LT(1);
     	            	Match(input,IA5String,FOLLOW_IA5String_in_stringType2528); 
     	            		IA5String48_tree = (object)adaptor.Create(IA5String48);
     	            		adaptor.AddChild(root_0, IA5String48_tree);
@@ -642,7 +642,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	TeletexString49 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	TeletexString49 = (IToken)input.LT(1);
     	            	Match(input,TeletexString,FOLLOW_TeletexString_in_stringType2532); 
     	            		TeletexString49_tree = (object)adaptor.Create(TeletexString49);
     	            		adaptor.AddChild(root_0, TeletexString49_tree);
@@ -655,7 +655,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	VideotexString50 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	VideotexString50 = (IToken)input.LT(1);
     	            	Match(input,VideotexString,FOLLOW_VideotexString_in_stringType2536); 
     	            		VideotexString50_tree = (object)adaptor.Create(VideotexString50);
     	            		adaptor.AddChild(root_0, VideotexString50_tree);
@@ -668,7 +668,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	GraphicString51 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	GraphicString51 = (IToken)input.LT(1);
     	            	Match(input,GraphicString,FOLLOW_GraphicString_in_stringType2540); 
     	            		GraphicString51_tree = (object)adaptor.Create(GraphicString51);
     	            		adaptor.AddChild(root_0, GraphicString51_tree);
@@ -681,7 +681,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	GeneralString52 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	GeneralString52 = (IToken)input.LT(1);
     	            	Match(input,GeneralString,FOLLOW_GeneralString_in_stringType2544); 
     	            		GeneralString52_tree = (object)adaptor.Create(GeneralString52);
     	            		adaptor.AddChild(root_0, GeneralString52_tree);
@@ -694,7 +694,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	UniversalString53 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	UniversalString53 = (IToken)input.LT(1);
     	            	Match(input,UniversalString,FOLLOW_UniversalString_in_stringType2548); 
     	            		UniversalString53_tree = (object)adaptor.Create(UniversalString53);
     	            		adaptor.AddChild(root_0, UniversalString53_tree);
@@ -707,7 +707,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	BMPString54 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	BMPString54 = (IToken)input.LT(1);
     	            	Match(input,BMPString,FOLLOW_BMPString_in_stringType2552); 
     	            		BMPString54_tree = (object)adaptor.Create(BMPString54);
     	            		adaptor.AddChild(root_0, BMPString54_tree);
@@ -720,7 +720,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	UTF8String55 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	UTF8String55 = (IToken)input.LT(1);
     	            	Match(input,UTF8String,FOLLOW_UTF8String_in_stringType2556); 
     	            		UTF8String55_tree = (object)adaptor.Create(UTF8String55);
     	            		adaptor.AddChild(root_0, UTF8String55_tree);
@@ -733,7 +733,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	GeneralizedTime56 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	GeneralizedTime56 = (IToken)input.LT(1);
     	            	Match(input,GeneralizedTime,FOLLOW_GeneralizedTime_in_stringType2560); 
     	            		GeneralizedTime56_tree = (object)adaptor.Create(GeneralizedTime56);
     	            		adaptor.AddChild(root_0, GeneralizedTime56_tree);
@@ -746,7 +746,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	            {
     	            	root_0 = (object)adaptor.GetNilNode();
 
-    	            	UTCTime57 = (Antlr.Runtime.IToken)input.LT(1);
+    	            	UTCTime57 = (IToken)input.LT(1);
     	            	Match(input,UTCTime,FOLLOW_UTCTime_in_stringType2564); 
     	            		UTCTime57_tree = (object)adaptor.Create(UTCTime57);
     	            		adaptor.AddChild(root_0, UTCTime57_tree);
@@ -761,10 +761,10 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    retval.stop = input.LT(-1);
 
     		retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    		adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    		adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	ReportError(e);
     	  	Recover(input,e);
@@ -785,9 +785,9 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         retval.start = input.LT(1);
         object root_0 = null;
 
-        Antlr.Runtime.IToken str1 = null;
-        Antlr.Runtime.IToken str2 = null;
-        Antlr.Runtime.IToken DOT58 = null;
+        IToken str1 = null;
+        IToken str2 = null;
+        IToken DOT58 = null;
 
         object str1_tree=null;
         object str2_tree=null;
@@ -799,7 +799,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    // asn1.g:412:9: (str1= UID ( DOT str2= UID )? -> ^( REFERENCED_TYPE $str1 ( $str2)? ) )
     	    // asn1.g:412:13: str1= UID ( DOT str2= UID )?
     	    {
-    	    	str1 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	str1 = (IToken)input.LT(1);
     	    	Match(input,UID,FOLLOW_UID_in_referencedType2578); 
     	    	stream_UID.Add(str1);
 
@@ -818,11 +818,11 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	    case 1 :
     	    	        // asn1.g:412:22: DOT str2= UID
     	    	        {
-    	    	        	DOT58 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	        	DOT58 = (IToken)input.LT(1);
     	    	        	Match(input,DOT,FOLLOW_DOT_in_referencedType2581); 
     	    	        	stream_DOT.Add(DOT58);
 
-    	    	        	str2 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	        	str2 = (IToken)input.LT(1);
     	    	        	Match(input,UID,FOLLOW_UID_in_referencedType2585); 
     	    	        	stream_UID.Add(str2);
 
@@ -876,12 +876,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	retval.stop = input.LT(-1);
 
     	    	retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    	    	adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    	    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	    }
 
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	ReportError(e);
     	  	Recover(input,e);
@@ -901,7 +901,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
         retval.start = input.LT(1);
         object root_0 = null;
 
-        Antlr.Runtime.IToken char_literal63 = null;
+        IToken char_literal63 = null;
         asn1Parser.identifier_return identifier62 = default(asn1Parser.identifier_return);
 
         asn1Parser.value_return value64 = default(asn1Parser.value_return);
@@ -921,7 +921,7 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	followingStackPointer_--;
 
     	    	stream_identifier.Add(identifier62.Tree);
-    	    	char_literal63 = (Antlr.Runtime.IToken)input.LT(1);
+    	    	char_literal63 = (IToken)input.LT(1);
     	    	Match(input,T__168,FOLLOW_168_in_choiceValue2625); 
     	    	stream_168.Add(char_literal63);
 
@@ -963,12 +963,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	retval.stop = input.LT(-1);
 
     	    	retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    	    	adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    	    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	    }
 
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	ReportError(e);
     	  	Recover(input,e);
@@ -1043,12 +1043,12 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
     	    	retval.stop = input.LT(-1);
 
     	    	retval.tree = (object)adaptor.RulePostProcessing(root_0);
-    	    	adaptor.SetTokenBoundaries((object)retval.Tree, (IToken) retval.start, (IToken) retval.stop);
+    	    	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.start, (IToken) retval.stop);
     	    }
 
     	}
 
-    	catch (Antlr.Runtime.RecognitionException e) 
+    	catch (RecognitionException e) 
     	{
     	   	ReportError(e);
     	  	Recover(input,e);
