@@ -46,7 +46,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -86,7 +86,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -122,7 +122,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -160,7 +160,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -196,7 +196,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -207,7 +207,7 @@ public partial class asn1Parser : Parser {
     }
 
     // $ANTLR start versionNumber
-    // versionNumber : INT '.' -> INT ;
+    // versionNumber : INT ':' -> INT ;
     public asn1Parser.versionNumber_return versionNumber() 
     {   
         versionNumber_return retval = new versionNumber_return();
@@ -220,8 +220,8 @@ public partial class asn1Parser : Parser {
         object INT146_tree=null;
         object char_literal147_tree=null;
         RewriteRuleTokenStream stream_INT = new RewriteRuleTokenStream(adaptor,"token INT");
-        // Kept for the rewrite's use: the rule matches '.', but nothing is ever taken from this
-        // stream, so the '.' drops out of the tree and only the number survives.
+        // Kept for the rewrite's use: the rule matches ':', but nothing is ever taken from this
+        // stream, so the ':' drops out of the tree and only the number survives.
         RewriteRuleTokenStream stream_168 = new RewriteRuleTokenStream(adaptor,"token 168");
 
         try 
@@ -248,8 +248,8 @@ public partial class asn1Parser : Parser {
             	root_0 = (object)adaptor.GetNilNode();
             	// -> INT
             	{
-            	    // Next() hands back the single INT that was added above, so "2." ends up as
-            	    // one INT node holding "2" and the trailing '.' is gone.
+            	    // Next() hands back the single INT that was added above, so "2:" ends up as
+            	    // one INT node holding "2" and the trailing ':' is gone.
             	    adaptor.AddChild(root_0, stream_INT.Next());
 
             	}
@@ -259,7 +259,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -319,7 +319,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
@@ -356,7 +356,7 @@ public partial class asn1Parser : Parser {
             retval.stop = input.LT(-1);
 
             retval.tree = (object)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries((object)retval.tree, (IToken) retval.start, (IToken) retval.stop);
+            adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
         }
         catch (RecognitionException re) 
     	{
