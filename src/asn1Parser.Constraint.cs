@@ -1,4 +1,3 @@
-using System.IO;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;

@@ -7,7 +7,6 @@ using Hashtable = System.Collections.Hashtable;
 
 
 using Antlr.Runtime.Tree;
-	using Map = System.Collections.Hashtable;
 public partial class asn1Parser : Parser {
 	// $ANTLR start enumeratedLstItem
 	// asn1.g:301:1: enumeratedLstItem : identifier (L_PAREN ( INT | valuereference ) R_PAREN )? -> ^( NUMBER_LST_ITEM identifier ( INT )? ( valuereference )? ) ;
@@ -142,7 +141,7 @@ public partial class asn1Parser : Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 303:3: -> ^( NUMBER_LST_ITEM identifier ( INT )? ( valuereference )? )
@@ -346,7 +345,7 @@ public partial class asn1Parser : Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 307:3: -> ^( INTEGER_TYPE[$INTEGER] ( integerTypeListItem )* )
@@ -493,7 +492,7 @@ public partial class asn1Parser : Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 311:3: -> ^( NUMBER_LST_ITEM[$LPAREN] identifier ( INT )? ( valuereference )? )
@@ -680,7 +679,7 @@ public partial class asn1Parser : Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 319:3: -> ^( CHOICE_TYPE[$CHOICE] choiceItemsList ( choiceExtensionBody )? )
@@ -865,7 +864,7 @@ public partial class asn1Parser : Parser {
     	    	// Only the second mark is fed to this labelled stream. That makes it appear as a
     	    	// child, while the first mark becomes the root.
     	    	RewriteRuleTokenStream stream_extMark2 = new RewriteRuleTokenStream(adaptor,"token extMark2", extMark2);
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 324:3: -> ^( CHOICE_EXT_BODY[$EXT_MARK] ( exceptionSpec )? ( choiceListExtension )? ( $extMark2 )? )
@@ -1011,7 +1010,7 @@ public partial class asn1Parser : Parser {
     	    	// rule list labels:  
     	    	// wildcard labels: 
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? (object)retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = adaptor.GetNilNode();
     	    	// 329:3: -> ( choiceItem )+

@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
-using DictionaryEntry = System.Collections.DictionaryEntry;
 
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable		= System.Collections.Hashtable;
 
@@ -8,7 +7,6 @@ using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 
 using Antlr.Runtime.Tree;
-using ITree 		= Antlr.Runtime.Tree.ITree;
 
 public partial class asn1Parser : Parser {
     
@@ -199,8 +197,8 @@ public partial class asn1Parser : Parser {
             	// empty stream and its child is left out by the HasNext checks below.
             	RewriteRuleTokenStream stream_t = new RewriteRuleTokenStream(adaptor, "token t", t);
             	RewriteRuleTokenStream stream_impOrExp = new RewriteRuleTokenStream(adaptor, "token impOrExp", impOrExp);
-            	RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "token val", val!=null ? ((Antlr.Runtime.Tree.ITree)val.Tree) : null);
-            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.Tree.ITree)retval.Tree) : null);
+            	RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "token val", val!=null ? val.Tree : null);
+            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (object)adaptor.GetNilNode();
             	// -> ^( T_TAG $t ( INT )? ( ^( VALUE_REFERENCE $val) )? ( $impOrExp)? )
