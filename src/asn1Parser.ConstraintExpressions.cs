@@ -907,7 +907,7 @@ public partial class asn1Parser : Parser
             int alt24 = 2;
             int LA24_0 = input.LA(1);
             
-            // A literal, an identifier (LID) L_BRACKET, INT or NULL start a value. MIN stands
+            // A literal, an identifier (LID), L_BRACKET, INT or NULL start a value. MIN stands
             // alone as an open lower bound and is kept as its own token node.
             if ( (LA24_0 == LID || (LA24_0 >= BitStringLiteral && LA24_0 <= FloatingPointLiteral) || LA24_0 == L_BRACKET || LA24_0 == INT || LA24_0 == NULL) )
             {

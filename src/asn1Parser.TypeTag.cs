@@ -24,14 +24,14 @@ public partial class asn1Parser : Parser {
         IToken openBracket = null;
         IToken t = null;
         IToken impOrExp = null;
-        IToken i = null;
+        IToken tagNumber = null;
         IToken closeBracket = null;
         asn1Parser.valuereference_return val = default(asn1Parser.valuereference_return);
 
 
         object t_tree=null;
         object impOrExp_tree=null;
-        object i_tree=null;
+        object tagNumber_tree=null;
         RewriteRuleTokenStream stream_163 = new RewriteRuleTokenStream(adaptor,"token 163");
         RewriteRuleTokenStream stream_164 = new RewriteRuleTokenStream(adaptor,"token 164");
         RewriteRuleTokenStream stream_INT = new RewriteRuleTokenStream(adaptor,"token INT");
@@ -126,9 +126,9 @@ public partial class asn1Parser : Parser {
             	{
             	    case 1 :
             	        {
-            	        	i = input.LT(1);
+            	        	tagNumber = input.LT(1);
             	        	Match(input,INT,FOLLOW_INT_in_typeTag849); 
-            	        	stream_INT.Add(i);
+            	        	stream_INT.Add(tagNumber);
 
 
             	        }
